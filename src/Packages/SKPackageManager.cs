@@ -178,6 +178,64 @@ namespace Dorridor.Ngx.Packages
 			}
 		}
 
+		// Moves the package files of packageName from the folder packagePath into the maps folder;
+		// returns AddPackageSuccessResult or the AddPackage... codes of what failed.
+		[Register ("addOfflinePackage", "(Ljava/lang/String;Ljava/lang/String;)I", "")]
+		public unsafe int AddOfflinePackage (string packagePath, string packageName)
+		{
+			if (id_addOfflinePackage_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_addOfflinePackage_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addOfflinePackage", "(Ljava/lang/String;Ljava/lang/String;)I");
+			IntPtr native_packagePath = JNIEnv.NewString (packagePath);
+			IntPtr native_packageName = JNIEnv.NewString (packageName);
+			try {
+				return JNIEnv.CallIntMethod (base.Handle, id_addOfflinePackage_Ljava_lang_String_Ljava_lang_String_, new JValue (native_packagePath), new JValue (native_packageName));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_packagePath);
+				JNIEnv.DeleteLocalRef (native_packageName);
+			}
+		}
+
+		[Register ("deleteOfflinePackage", "(Ljava/lang/String;)Z", "")]
+		public unsafe bool DeleteOfflinePackage (string packageName)
+		{
+			if (id_deleteOfflinePackage_Ljava_lang_String_ == IntPtr.Zero)
+				id_deleteOfflinePackage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "deleteOfflinePackage", "(Ljava/lang/String;)Z");
+			IntPtr native_packageName = JNIEnv.NewString (packageName);
+			try {
+				return JNIEnv.CallBooleanMethod (base.Handle, id_deleteOfflinePackage_Ljava_lang_String_, new JValue (native_packageName));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_packageName);
+			}
+		}
+
+		[Register ("isValidMapPackage", "(Ljava/lang/String;Ljava/lang/String;)Z", "")]
+		public unsafe bool IsValidMapPackage (string packagePath, string packageName)
+		{
+			if (id_isValidMapPackage_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_isValidMapPackage_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isValidMapPackage", "(Ljava/lang/String;Ljava/lang/String;)Z");
+			IntPtr native_packagePath = JNIEnv.NewString (packagePath);
+			IntPtr native_packageName = JNIEnv.NewString (packageName);
+			try {
+				return JNIEnv.CallBooleanMethod (base.Handle, id_isValidMapPackage_Ljava_lang_String_Ljava_lang_String_, new JValue (native_packagePath), new JValue (native_packageName));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_packagePath);
+				JNIEnv.DeleteLocalRef (native_packageName);
+			}
+		}
+
+		[Register ("getURLInfoForPackageWithCode", "(Ljava/lang/String;Z)Lcom/dorridor/ngx/packages/SKPackageURLInfo;", "")]
+		public unsafe global::Dorridor.Ngx.Packages.SKPackageURLInfo GetURLInfoForPackageWithCode (string packageCode, bool withElevation)
+		{
+			if (id_getURLInfoForPackageWithCode_Ljava_lang_String_Z == IntPtr.Zero)
+				id_getURLInfoForPackageWithCode_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "getURLInfoForPackageWithCode", "(Ljava/lang/String;Z)Lcom/dorridor/ngx/packages/SKPackageURLInfo;");
+			IntPtr native_packageCode = JNIEnv.NewString (packageCode);
+			try {
+				return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.Packages.SKPackageURLInfo> (JNIEnv.CallObjectMethod (base.Handle, id_getURLInfoForPackageWithCode_Ljava_lang_String_Z, new JValue (native_packageCode), new JValue (withElevation)), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_packageCode);
+			}
+		}
+
 		#endregion
 
 		#region Public Static Fields

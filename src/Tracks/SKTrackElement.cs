@@ -73,6 +73,45 @@ namespace Dorridor.Ngx.Tracks
 			}
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dorridor.ngx.tracks']/class[@name='SKTrackElement']/constructor[@name='SKTrackElement' and count(parameter)=6]"
+		[Register (".ctor", "(IILjava/lang/String;Ljava/lang/String;Lcom/dorridor/ngx/tracks/SKTrackElementType;[F)V", "")]
+		public unsafe SKTrackElement (int id, int fileId, string name, string extensions, global::Dorridor.Ngx.Tracks.SKTrackElementType type, float[] renderAttributes) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_name = JNIEnv.NewString (name);
+			IntPtr native_extensions = JNIEnv.NewString (extensions);
+			IntPtr native_renderAttributes = JNIEnv.NewArray (renderAttributes);
+			try {
+				JValue[] __args = new JValue [6];
+				__args [0] = new JValue (id);
+				__args [1] = new JValue (fileId);
+				__args [2] = new JValue (native_name);
+				__args [3] = new JValue (native_extensions);
+				__args [4] = new JValue (type);
+				__args [5] = new JValue (native_renderAttributes);
+				if (GetType () != typeof (SKTrackElement)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(IILjava/lang/String;Ljava/lang/String;Lcom/dorridor/ngx/tracks/SKTrackElementType;[F)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(IILjava/lang/String;Ljava/lang/String;Lcom/dorridor/ngx/tracks/SKTrackElementType;[F)V", __args);
+					return;
+				}
+
+				if (id_ctor_IILjava_lang_String_Ljava_lang_String_Lcom_dorridor_ngx_tracks_SKTrackElementType_arrayF == IntPtr.Zero)
+					id_ctor_IILjava_lang_String_Ljava_lang_String_Lcom_dorridor_ngx_tracks_SKTrackElementType_arrayF = JNIEnv.GetMethodID (class_ref, "<init>", "(IILjava/lang/String;Ljava/lang/String;Lcom/dorridor/ngx/tracks/SKTrackElementType;[F)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_IILjava_lang_String_Ljava_lang_String_Lcom_dorridor_ngx_tracks_SKTrackElementType_arrayF, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_IILjava_lang_String_Ljava_lang_String_Lcom_dorridor_ngx_tracks_SKTrackElementType_arrayF, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_name);
+				JNIEnv.DeleteLocalRef (native_extensions);
+				JNIEnv.DeleteLocalRef (native_renderAttributes);
+			}
+		}
+
 		static Delegate cb_getAllDescendants;
 		static IntPtr id_getAllDescendants;
 #pragma warning disable 0169
@@ -241,6 +280,22 @@ namespace Dorridor.Ngx.Tracks
 				} finally {
 				}
 			}
+			[Register ("setExtensions", "(Ljava/lang/String;)V", "GetSetExtensions_Ljava_lang_String_Handler")]
+			set {
+				if (id_setExtensions_Ljava_lang_String_ == IntPtr.Zero)
+					id_setExtensions_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setExtensions", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExtensions_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtensions", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getFileId;
@@ -291,6 +346,20 @@ namespace Dorridor.Ngx.Tracks
 						return JNIEnv.CallIntMethod  (Handle, id_getFileId);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFileId", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setFileId", "(I)V", "GetSetFileId_IHandler")]
+			set {
+				if (id_setFileId_I == IntPtr.Zero)
+					id_setFileId_I = JNIEnv.GetMethodID (class_ref, "setFileId", "(I)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setFileId_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFileId", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -381,6 +450,20 @@ namespace Dorridor.Ngx.Tracks
 				} finally {
 				}
 			}
+			[Register ("setId", "(I)V", "GetSetId_IHandler")]
+			set {
+				if (id_setId_I == IntPtr.Zero)
+					id_setId_I = JNIEnv.GetMethodID (class_ref, "setId", "(I)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setId_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setId", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getName;
@@ -431,6 +514,22 @@ namespace Dorridor.Ngx.Tracks
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setName", "(Ljava/lang/String;)V", "GetSetName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setName_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setName", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -522,6 +621,20 @@ namespace Dorridor.Ngx.Tracks
 				} finally {
 				}
 			}
+			[Register ("setRenderId", "(J)V", "GetSetRenderId_JHandler")]
+			set {
+				if (id_setRenderId_J == IntPtr.Zero)
+					id_setRenderId_J = JNIEnv.GetMethodID (class_ref, "setRenderId", "(J)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setRenderId_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRenderId", "(J)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getType;
@@ -577,6 +690,20 @@ namespace Dorridor.Ngx.Tracks
 				} finally {
 				}
 			}
+			[Register ("setType", "(Lcom/dorridor/ngx/tracks/SKTrackElementType;)V", "GetSetType_Lcom_dorridor_ngx_tracks_SKTrackElementType_Handler")]
+			set {
+				if (id_setType_Lcom_dorridor_ngx_tracks_SKTrackElementType_ == IntPtr.Zero)
+					id_setType_Lcom_dorridor_ngx_tracks_SKTrackElementType_ = JNIEnv.GetMethodID (class_ref, "setType", "(Lcom/dorridor/ngx/tracks/SKTrackElementType;)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setType_Lcom_dorridor_ngx_tracks_SKTrackElementType_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setType", "(Lcom/dorridor/ngx/tracks/SKTrackElementType;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getChildrenElementsWithType_Lcom_dorridor_ngx_tracks_SKGPXElementType_;
@@ -599,6 +726,24 @@ namespace Dorridor.Ngx.Tracks
 			return global::Android.Runtime.JavaList<global::Dorridor.Ngx.Tracks.SKTrackElement>.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
+
+		// The child elements of the given GPX element type.
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.tracks']/class[@name='SKTrackElement']/method[@name='getChildrenElementsWithType' and count(parameter)=1 and parameter[1][@type='com.dorridor.ngx.tracks.SKGPXElementType']]"
+		[Register ("getChildrenElementsWithType", "(Lcom/dorridor/ngx/tracks/SKGPXElementType;)Ljava/util/List;", "GetGetChildrenElementsWithType_Lcom_dorridor_ngx_tracks_SKGPXElementType_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IList<global::Dorridor.Ngx.Tracks.SKTrackElement> GetChildrenElementsWithType (global::Dorridor.Ngx.Tracks.SKGPXElementType type)
+		{
+			if (id_getChildrenElementsWithType_Lcom_dorridor_ngx_tracks_SKGPXElementType_ == IntPtr.Zero)
+				id_getChildrenElementsWithType_Lcom_dorridor_ngx_tracks_SKGPXElementType_ = JNIEnv.GetMethodID (class_ref, "getChildrenElementsWithType", "(Lcom/dorridor/ngx/tracks/SKGPXElementType;)Ljava/util/List;");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (type);
+				if (GetType () == ThresholdType)
+					return JavaList<global::Dorridor.Ngx.Tracks.SKTrackElement>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getChildrenElementsWithType_Lcom_dorridor_ngx_tracks_SKGPXElementType_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JavaList<global::Dorridor.Ngx.Tracks.SKTrackElement>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getChildrenElementsWithType", "(Lcom/dorridor/ngx/tracks/SKGPXElementType;)Ljava/util/List;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getRenderAttributes;
 #pragma warning disable 0169
@@ -658,6 +803,25 @@ namespace Dorridor.Ngx.Tracks
 				else
 					return (float[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRenderAttributes", "()[F")), JniHandleOwnership.TransferLocalRef, typeof (float));
 			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.tracks']/class[@name='SKTrackElement']/method[@name='setRenderAttributes' and count(parameter)=1 and parameter[1][@type='float[]']]"
+		[Register ("setRenderAttributes", "([F)V", "GetSetRenderAttributes_arrayFHandler")]
+		public virtual unsafe void SetRenderAttributes (float[] renderAttributes)
+		{
+			if (id_setRenderAttributes_arrayF == IntPtr.Zero)
+				id_setRenderAttributes_arrayF = JNIEnv.GetMethodID (class_ref, "setRenderAttributes", "([F)V");
+			IntPtr native_renderAttributes = JNIEnv.NewArray (renderAttributes);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_renderAttributes);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setRenderAttributes_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRenderAttributes", "([F)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_renderAttributes);
 			}
 		}
 

@@ -70,6 +70,38 @@ namespace Dorridor.Ngx.Tracks
 		}
 
 		static IntPtr id_ctor_ILjava_lang_String_Lcom_dorridor_ngx_tracks_SKTrackType_Lcom_dorridor_ngx_tracks_SKTrackElement_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dorridor.ngx.tracks']/class[@name='SKTracksFile']/constructor[@name='SKTracksFile' and count(parameter)=4]"
+		[Register (".ctor", "(ILjava/lang/String;Lcom/dorridor/ngx/tracks/SKTrackType;Lcom/dorridor/ngx/tracks/SKTrackElement;)V", "")]
+		public unsafe SKTracksFile (int id, string path, global::Dorridor.Ngx.Tracks.SKTrackType trackType, global::Dorridor.Ngx.Tracks.SKTrackElement rootTrackElement) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_path = JNIEnv.NewString (path);
+			try {
+				JValue[] __args = new JValue [4];
+				__args [0] = new JValue (id);
+				__args [1] = new JValue (native_path);
+				__args [2] = new JValue (trackType);
+				__args [3] = new JValue (rootTrackElement);
+				if (GetType () != typeof (SKTracksFile)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(ILjava/lang/String;Lcom/dorridor/ngx/tracks/SKTrackType;Lcom/dorridor/ngx/tracks/SKTrackElement;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(ILjava/lang/String;Lcom/dorridor/ngx/tracks/SKTrackType;Lcom/dorridor/ngx/tracks/SKTrackElement;)V", __args);
+					return;
+				}
+
+				if (id_ctor_ILjava_lang_String_Lcom_dorridor_ngx_tracks_SKTrackType_Lcom_dorridor_ngx_tracks_SKTrackElement_ == IntPtr.Zero)
+					id_ctor_ILjava_lang_String_Lcom_dorridor_ngx_tracks_SKTrackType_Lcom_dorridor_ngx_tracks_SKTrackElement_ = JNIEnv.GetMethodID (class_ref, "<init>", "(ILjava/lang/String;Lcom/dorridor/ngx/tracks/SKTrackType;Lcom/dorridor/ngx/tracks/SKTrackElement;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_ILjava_lang_String_Lcom_dorridor_ngx_tracks_SKTrackType_Lcom_dorridor_ngx_tracks_SKTrackElement_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_ILjava_lang_String_Lcom_dorridor_ngx_tracks_SKTrackType_Lcom_dorridor_ngx_tracks_SKTrackElement_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_path);
+			}
+		}
 
 		static Delegate cb_getITrackType;
 #pragma warning disable 0169
@@ -161,6 +193,20 @@ namespace Dorridor.Ngx.Tracks
 				} finally {
 				}
 			}
+			[Register ("setId", "(I)V", "GetSetId_IHandler")]
+			set {
+				if (id_setId_I == IntPtr.Zero)
+					id_setId_I = JNIEnv.GetMethodID (class_ref, "setId", "(I)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setId_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setId", "(I)V"), __args);
+				} finally {
+				}
+			}
 			
 		}
 		
@@ -215,6 +261,22 @@ namespace Dorridor.Ngx.Tracks
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPath", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setPath", "(Ljava/lang/String;)V", "GetSetPath_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPath_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPath_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPath", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPath_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPath", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 			
@@ -275,6 +337,20 @@ namespace Dorridor.Ngx.Tracks
 				} finally {
 				}
 			}
+			[Register ("setRootTrackElement", "(Lcom/dorridor/ngx/tracks/SKTrackElement;)V", "GetSetRootTrackElement_Lcom_dorridor_ngx_tracks_SKTrackElement_Handler")]
+			set {
+				if (id_setRootTrackElement_Lcom_dorridor_ngx_tracks_SKTrackElement_ == IntPtr.Zero)
+					id_setRootTrackElement_Lcom_dorridor_ngx_tracks_SKTrackElement_ = JNIEnv.GetMethodID (class_ref, "setRootTrackElement", "(Lcom/dorridor/ngx/tracks/SKTrackElement;)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setRootTrackElement_Lcom_dorridor_ngx_tracks_SKTrackElement_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRootTrackElement", "(Lcom/dorridor/ngx/tracks/SKTrackElement;)V"), __args);
+				} finally {
+				}
+			}
 			
 		}
 		
@@ -329,10 +405,41 @@ namespace Dorridor.Ngx.Tracks
 				} finally {
 				}
 			}
+			[Register ("setTrackType", "(Lcom/dorridor/ngx/tracks/SKTrackType;)V", "GetSetTrackType_Lcom_dorridor_ngx_tracks_SKTrackType_Handler")]
+			set {
+				if (id_setTrackType_Lcom_dorridor_ngx_tracks_SKTrackType_ == IntPtr.Zero)
+					id_setTrackType_Lcom_dorridor_ngx_tracks_SKTrackType_ = JNIEnv.GetMethodID (class_ref, "setTrackType", "(Lcom/dorridor/ngx/tracks/SKTrackType;)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setTrackType_Lcom_dorridor_ngx_tracks_SKTrackType_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTrackType", "(Lcom/dorridor/ngx/tracks/SKTrackType;)V"), __args);
+				} finally {
+				}
+			}
 			
 		}
 		
 		static IntPtr id_loadAtPath_Ljava_lang_String_;
+		// Reads the tracks file at path; null when it does not load.
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.tracks']/class[@name='SKTracksFile']/method[@name='loadAtPath' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("loadAtPath", "(Ljava/lang/String;)Lcom/dorridor/ngx/tracks/SKTracksFile;", "")]
+		public static unsafe global::Dorridor.Ngx.Tracks.SKTracksFile LoadAtPath (string path)
+		{
+			if (id_loadAtPath_Ljava_lang_String_ == IntPtr.Zero)
+				id_loadAtPath_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "loadAtPath", "(Ljava/lang/String;)Lcom/dorridor/ngx/tracks/SKTracksFile;");
+			IntPtr native_path = JNIEnv.NewString (path);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_path);
+				return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.Tracks.SKTracksFile> (JNIEnv.CallStaticObjectMethod  (class_ref, id_loadAtPath_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_path);
+			}
+		}
+
 		static Delegate cb_restore;
 #pragma warning disable 0169
 		static Delegate GetRestoreHandler ()
@@ -424,6 +531,24 @@ namespace Dorridor.Ngx.Tracks
 #pragma warning restore 0169
 
 		static IntPtr id_saveAtPath_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.tracks']/class[@name='SKTracksFile']/method[@name='saveAtPath' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("saveAtPath", "(Ljava/lang/String;)Z", "GetSaveAtPath_Ljava_lang_String_Handler")]
+		public virtual unsafe bool SaveAtPath (string path)
+		{
+			if (id_saveAtPath_Ljava_lang_String_ == IntPtr.Zero)
+				id_saveAtPath_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "saveAtPath", "(Ljava/lang/String;)Z");
+			IntPtr native_path = JNIEnv.NewString (path);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_path);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_saveAtPath_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveAtPath", "(Ljava/lang/String;)Z"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_path);
+			}
+		}
 	}
 
 }

@@ -188,6 +188,22 @@ namespace Dorridor.Ngx.Trail {
                 } finally {
                 }
             }
+            [Register ("setTrailPoints", "(Ljava/util/List;)V", "GetSetTrailPoints_Ljava_util_List_Handler")]
+            set {
+                if (id_setTrailPoints_Ljava_util_List_ == IntPtr.Zero)
+                    id_setTrailPoints_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setTrailPoints", "(Ljava/util/List;)V");
+                IntPtr native_value = global::Android.Runtime.JavaList<global::Dorridor.Ngx.Trail.SKTrailPosition>.ToLocalJniHandle (value);
+                try {
+                    JValue[] __args = new JValue [1];
+                    __args [0] = new JValue (native_value);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setTrailPoints_Ljava_util_List_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTrailPoints", "(Ljava/util/List;)V"), __args);
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
         }
 
 #pragma warning disable 0169
@@ -241,6 +257,20 @@ namespace Dorridor.Ngx.Trail {
                         return global::Java.Lang.Object.GetObject<Dorridor.Ngx.Trail.SKTrailType> (JNIEnv.CallObjectMethod  (Handle, id_getTrailType), JniHandleOwnership.TransferLocalRef);
                     else
                         return global::Java.Lang.Object.GetObject<Dorridor.Ngx.Trail.SKTrailType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTrailType", "()Lcom/dorridor/ngx/trail/SKTrailType;")), JniHandleOwnership.TransferLocalRef);
+                } finally {
+                }
+            }
+            [Register ("setTrailType", "(Lcom/dorridor/ngx/trail/SKTrailType;)V", "GetSetTrailType_Lcom_dorridor_ngx_trail_SKTrailType_Handler")]
+            set {
+                if (id_setTrailType_Lcom_dorridor_ngx_trail_SKTrailType_ == IntPtr.Zero)
+                    id_setTrailType_Lcom_dorridor_ngx_trail_SKTrailType_ = JNIEnv.GetMethodID (class_ref, "setTrailType", "(Lcom/dorridor/ngx/trail/SKTrailType;)V");
+                try {
+                    JValue[] __args = new JValue [1];
+                    __args [0] = new JValue (value);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setTrailType_Lcom_dorridor_ngx_trail_SKTrailType_, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTrailType", "(Lcom/dorridor/ngx/trail/SKTrailType;)V"), __args);
                 } finally {
                 }
             }
@@ -503,6 +533,31 @@ namespace Dorridor.Ngx.Trail {
         protected SKTrailPosition (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         static IntPtr id_ctor_DD;
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.dorridor.ngx.trail']/class[@name='SKTrailPosition']/constructor[@name='SKTrailPosition' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
+        [Register (".ctor", "(DD)V", "")]
+        public unsafe SKTrailPosition (double longitude, double latitude) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            try {
+                JValue[] __args = new JValue [2];
+                __args [0] = new JValue (longitude);
+                __args [1] = new JValue (latitude);
+                if (GetType () != typeof (SKTrailPosition)) {
+                    SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(DD)V", __args), JniHandleOwnership.TransferLocalRef);
+                    global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(DD)V", __args);
+                    return;
+                }
+
+                if (id_ctor_DD == IntPtr.Zero)
+                    id_ctor_DD = JNIEnv.GetMethodID (class_ref, "<init>", "(DD)V");
+                SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_DD, __args), JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_DD, __args);
+            } finally {
+            }
+        }
+
         static IntPtr id_ctor_DDZ;
 
 #pragma warning disable 0169
@@ -558,6 +613,20 @@ namespace Dorridor.Ngx.Trail {
                         return JNIEnv.CallBooleanMethod  (Handle, id_isPause);
                     else
                         return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isPause", "()Z"));
+                } finally {
+                }
+            }
+            [Register ("setPause", "(Z)V", "GetSetPause_ZHandler")]
+            set {
+                if (id_setPause_Z == IntPtr.Zero)
+                    id_setPause_Z = JNIEnv.GetMethodID (class_ref, "setPause", "(Z)V");
+                try {
+                    JValue[] __args = new JValue [1];
+                    __args [0] = new JValue (value);
+                    if (GetType () == ThresholdType)
+                        JNIEnv.CallVoidMethod (Handle, id_setPause_Z, __args);
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPause", "(Z)V"), __args);
                 } finally {
                 }
             }

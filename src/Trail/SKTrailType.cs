@@ -62,6 +62,33 @@ namespace Dorridor.Ngx.Trail
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor, new JValue [0]);
 		}
 
+		[Register (".ctor", "(Z[FI)V", "")]
+		public SKTrailType (bool dotted, float[] color, int size) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_color = JNIEnv.NewArray (color);
+			try {
+				JValue[] __args = new JValue [3];
+				__args [0] = new JValue (dotted);
+				__args [1] = new JValue (native_color);
+				__args [2] = new JValue (size);
+				if (GetType () != typeof (SKTrailType)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Z[FI)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Z[FI)V", __args);
+					return;
+				}
+
+				if (id_ctor_ZarrayFI == IntPtr.Zero)
+					id_ctor_ZarrayFI = JNIEnv.GetMethodID (class_ref, "<init>", "(Z[FI)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_ZarrayFI, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_ZarrayFI, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_color);
+			}
+		}
+
 		internal static IntPtr class_ref {
 			// FindClass resolves the class on first use and stores it in java_class_handle for
 			// later reads.
@@ -294,6 +321,41 @@ namespace Dorridor.Ngx.Trail
 		{
 			SKTrailType __this = Java.Lang.Object.GetObject<SKTrailType> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetPedestrianTrailEnabled (p0, p1);
+		}
+
+		[Register ("setColor", "([F)V", "GetSetColor_arrayFHandler")]
+		public virtual void SetColor (float[] color)
+		{
+			if (id_setColor_arrayF == IntPtr.Zero)
+				id_setColor_arrayF = JNIEnv.GetMethodID (class_ref, "setColor", "([F)V");
+
+			IntPtr native_color = JNIEnv.NewArray (color);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_color);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColor_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColor", "([F)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_color);
+			}
+		}
+
+		// Turns the pedestrian trail on or off, with its smoothing level.
+		[Register ("setPedestrianTrailEnabled", "(ZI)V", "GetSetPedestrianTrailEnabled_ZIHandler")]
+		public virtual void SetPedestrianTrailEnabled (bool p0, int p1)
+		{
+			if (id_setPedestrianTrailEnabled_ZI == IntPtr.Zero)
+				id_setPedestrianTrailEnabled_ZI = JNIEnv.GetMethodID (class_ref, "setPedestrianTrailEnabled", "(ZI)V");
+
+			JValue[] __args = new JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setPedestrianTrailEnabled_ZI, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPedestrianTrailEnabled", "(ZI)V"), __args);
 		}
 	}
 }
