@@ -11,13 +11,11 @@ namespace Dorridor.Ngx
 	/// <java-name>
 	/// com/dorridor/ngx/SKCategories
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/dorridor/ngx/SKCategories", DoNotGenerateAcw=true)]
 	public sealed partial class SKCategories : global::Java.Lang.Object
 	{
 		/// <java-name>
 		/// com/dorridor/ngx/SKCategories$SKPOICategory
 		/// </java-name>
-		[global::Android.Runtime.Register ("com/dorridor/ngx/SKCategories$SKPOICategory", DoNotGenerateAcw=true)]
 		public sealed partial class SKPOICategory : global::Java.Lang.Enum
 		{
 			/// <summary>

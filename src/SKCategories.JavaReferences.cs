@@ -518,6 +518,31 @@ namespace Dorridor.Ngx
                 /// the class has not been looked up yet.
                 /// </summary>
                 internal static IntPtr java_class_handle;
+                internal static IntPtr class_ref {
+                    get {
+                        return JNIEnv.FindClass ("com/dorridor/ngx/SKCategories$SKPOIMainCategory", ref java_class_handle);
+                    }
+                }
+
+                protected override IntPtr ThresholdClass {
+                    get { return class_ref; }
+                }
+
+                protected override global::System.Type ThresholdType {
+                    get { return typeof (SKPOIMainCategory); }
+                }
+
+                public  int Value {
+                    [Register ("getValue", "()I", "GetGetValueHandler")]
+                    get {
+                        if (id_getValue == IntPtr.Zero)
+                            id_getValue = JNIEnv.GetMethodID (class_ref, "getValue", "()I");
+                        try {
+                            return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_getValue);
+                        } finally {
+                        }
+                    }
+                }
                 /// <summary>
                 /// These are cached JNI method IDs, zero until first resolved. The suffixes encode
                 /// the parameter types to keep overloads apart.
