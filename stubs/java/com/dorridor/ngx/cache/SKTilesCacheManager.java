@@ -1,4 +1,4 @@
-// Stand-in for the maps SDK's SKTilesCacheManager: the map tile cache is the folder <storage>/tiles; its size,
+// Stand-in for the maps SDK's SKTilesCacheManager: the map tile cache is the folder <maps download base path>/tiles; its size,
 // age-based deletion, full deletion and size limit are file operations on it.
 package com.dorridor.ngx.cache;
 

@@ -1,6 +1,6 @@
 // Stand-in for the maps SDK's SKPackageManager: offline map packages live as files (<code>.skm, .ngi, .ngi.dat, .txg)
-// in one folder per package under <storage>/packages; URL info is built from the map-chunk URL, the map version and
-// the package code. Nothing is downloaded.
+// in one folder per package under <maps download base path>/packages; URL info is built from the map-chunk URL, the
+// map version and the package code. Nothing is downloaded.
 package com.dorridor.ngx.packages;
 
 import java.io.File;
@@ -32,14 +32,15 @@ public class SKPackageManager {
         return instance;
     }
 
-    /** The folder that holds the SDK's files: the system property dorridor.storage, else <tmp>/dorridor. */
+    /** The folder of the SDK's map data: the system property dorridor.storage, else <tmp>/dorridor-maps-<process id>. */
     public static File storageFolder() {
-        return new File(System.getProperty("dorridor.storage", new File(System.getProperty("java.io.tmpdir"), "dorridor").getPath()));
+        String tmp = new File(System.getProperty("java.io.tmpdir"), "dorridor-maps-" + ProcessHandle.current().pid()).getPath();
+        return new File(System.getProperty("dorridor.storage", tmp));
     }
 
     private static File packagesFolder() { return new File(storageFolder(), "packages"); }
 
-    public String getMapsDownloadBasePath() { return packagesFolder().getPath() + File.separator; }
+    public String getMapsDownloadBasePath() { return storageFolder().getPath() + File.separator; }
     public String getMapsJSONPathForCurrentVersion() { return MAP_CHUNKS_URL + MAP_VERSION + "/json/Maps.json"; }
     public String getMapsXMLPathForCurrentVersion() { return MAP_CHUNKS_URL + MAP_VERSION + "/xml/Maps.xml"; }
 
