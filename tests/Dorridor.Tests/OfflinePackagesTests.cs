@@ -74,9 +74,16 @@ public class OfflinePackagesTests
 			cache.DeleteMapCacheOlderThan (3600);
 			Assert.Equal (200, cache.CacheSize);
 			Assert.False (File.Exists (Path.Combine (tiles, "old.tile")));
+
+			// Over the size limit, the oldest files go first.
+			File.SetLastWriteTimeUtc (Path.Combine (tiles, "new.tile"), DateTime.UtcNow.AddMinutes (-30));
+			File.WriteAllBytes (Path.Combine (tiles, "newest.tile"), new byte [100]);
+			cache.SetCacheSizeLimit (250);
+			Assert.Equal (100, cache.CacheSize);
 			cache.DeleteAllCache ();
 			Assert.Equal (0, cache.CacheSize);
 		} finally {
+			cache.SetCacheSizeLimit (long.MaxValue);
 			Directory.Delete (tiles, true);
 		}
 	}

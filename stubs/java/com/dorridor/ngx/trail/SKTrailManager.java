@@ -26,9 +26,11 @@ public class SKTrailManager {
 
     public synchronized List<SKTrailPosition> getTrailPoints() { return new ArrayList<>(points); }
 
+    /** Holds copies of the given points, so that later changes to the caller's objects leave the trail as it is. */
     public synchronized void setTrailPoints(List<SKTrailPosition> trailPoints) {
         points.clear();
-        points.addAll(trailPoints);
+        for (SKTrailPosition p : trailPoints)
+            points.add(new SKTrailPosition(p.getLongitude(), p.getLatitude(), p.isPause()));
     }
 
     public synchronized void clearTrail() { points.clear(); }
