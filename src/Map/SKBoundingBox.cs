@@ -13,6 +13,36 @@ namespace Dorridor.Ngx.Map {
 		internal static IntPtr java_class_handle;
 
 		static IntPtr id_ctor_DDDD;
+		[Register (".ctor", "(DDDD)V", "")]
+		public unsafe SKBoundingBox (double topLeftLatitude, double topLeftLongitude, double bottomRightLatitude, double bottomRightLongitude)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (topLeftLatitude);
+				__args [1] = new JValue (topLeftLongitude);
+				__args [2] = new JValue (bottomRightLatitude);
+				__args [3] = new JValue (bottomRightLongitude);
+				if (GetType () != typeof (SKBoundingBox)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(DDDD)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(DDDD)V", __args);
+					return;
+				}
+
+				if (id_ctor_DDDD == IntPtr.Zero)
+					id_ctor_DDDD = JNIEnv.GetMethodID (class_ref, "<init>", "(DDDD)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_DDDD, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_DDDD, __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Used by the runtime to wrap an existing Java instance. transfer says whether this
@@ -119,12 +149,12 @@ namespace Dorridor.Ngx.Map {
 				if (id_setBottomRightLatitude_D == IntPtr.Zero)
 					id_setBottomRightLatitude_D = JNIEnv.GetMethodID (class_ref, "setBottomRightLatitude", "(D)V");
 				try {
-					JValue[] __args = new JValue [1];
+					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setBottomRightLatitude_D, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setBottomRightLatitude_D, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBottomRightLatitude", "(D)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBottomRightLatitude", "(D)V"), __args);
 				} finally {
 				}
 			}
@@ -186,12 +216,12 @@ namespace Dorridor.Ngx.Map {
 				if (id_setBottomRightLongitude_D == IntPtr.Zero)
 					id_setBottomRightLongitude_D = JNIEnv.GetMethodID (class_ref, "setBottomRightLongitude", "(D)V");
 				try {
-					JValue[] __args = new JValue [1];
+					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setBottomRightLongitude_D, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setBottomRightLongitude_D, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBottomRightLongitude", "(D)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBottomRightLongitude", "(D)V"), __args);
 				} finally {
 				}
 			}
@@ -253,12 +283,12 @@ namespace Dorridor.Ngx.Map {
 				if (id_setTopLeftLatitude_D == IntPtr.Zero)
 					id_setTopLeftLatitude_D = JNIEnv.GetMethodID (class_ref, "setTopLeftLatitude", "(D)V");
 				try {
-					JValue[] __args = new JValue [1];
+					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setTopLeftLatitude_D, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setTopLeftLatitude_D, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTopLeftLatitude", "(D)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTopLeftLatitude", "(D)V"), __args);
 				} finally {
 				}
 			}
@@ -320,12 +350,12 @@ namespace Dorridor.Ngx.Map {
 				if (id_setTopLeftLongitude_D == IntPtr.Zero)
 					id_setTopLeftLongitude_D = JNIEnv.GetMethodID (class_ref, "setTopLeftLongitude", "(D)V");
 				try {
-					JValue[] __args = new JValue [1];
+					JValue* __args = stackalloc JValue [1];
 					__args [0] = new JValue (value);
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (Handle, id_setTopLeftLongitude_D, __args);
+						JNIEnv.CallVoidMethod  (Handle, id_setTopLeftLongitude_D, __args);
 					else
-						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTopLeftLongitude", "(D)V"), __args);
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTopLeftLongitude", "(D)V"), __args);
 				} finally {
 				}
 			}
