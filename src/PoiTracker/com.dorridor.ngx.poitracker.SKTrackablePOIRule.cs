@@ -86,6 +86,41 @@ namespace Dorridor.Ngx.PoiTracker
 		}
 
 		static IntPtr id_ctor_IIIIDIZZ;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dorridor.ngx.poitracker']/class[@name='SKTrackablePOIRule']/constructor[@name='SKTrackablePOIRule' and count(parameter)=8]"
+		[global::Android.Runtime.Register (".ctor", "(IIIIDIZZ)V", "")]
+		public unsafe SKTrackablePOIRule (int routeDistance, int aerialDistance, int numberOfTurns, int maxGPSAccuracy, double minSpeedIgnoreDistanceAfterTurn, int maxDistanceAfterTurn, bool eliminateIfUTurn, bool playAudioWarning)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [8];
+				__args [0] = new JValue (routeDistance);
+				__args [1] = new JValue (aerialDistance);
+				__args [2] = new JValue (numberOfTurns);
+				__args [3] = new JValue (maxGPSAccuracy);
+				__args [4] = new JValue (minSpeedIgnoreDistanceAfterTurn);
+				__args [5] = new JValue (maxDistanceAfterTurn);
+				__args [6] = new JValue (eliminateIfUTurn);
+				__args [7] = new JValue (playAudioWarning);
+				if (GetType () != typeof (SKTrackablePOIRule)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(IIIIDIZZ)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(IIIIDIZZ)V", __args);
+					return;
+				}
+
+				if (id_ctor_IIIIDIZZ == IntPtr.Zero)
+					id_ctor_IIIIDIZZ = JNIEnv.GetMethodID (class_ref, "<init>", "(IIIIDIZZ)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_IIIIDIZZ, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_IIIIDIZZ, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getAerialDistance;
 #pragma warning disable 0169
@@ -149,6 +184,19 @@ namespace Dorridor.Ngx.PoiTracker
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setAerialDistance", "(I)V", "GetSetAerialDistance_IHandler")]
+			set {
+				if (id_setAerialDistance_I == IntPtr.Zero)
+					id_setAerialDistance_I = JNIEnv.GetMethodID (class_ref, "setAerialDistance", "(I)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setAerialDistance_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAerialDistance", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 
@@ -208,6 +256,19 @@ namespace Dorridor.Ngx.PoiTracker
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setEliminateIfUTurn", "(Z)V", "GetSetEliminateIfUTurn_ZHandler")]
+			set {
+				if (id_setEliminateIfUTurn_Z == IntPtr.Zero)
+					id_setEliminateIfUTurn_Z = JNIEnv.GetMethodID (class_ref, "setEliminateIfUTurn", "(Z)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setEliminateIfUTurn_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEliminateIfUTurn", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 
@@ -263,6 +324,19 @@ namespace Dorridor.Ngx.PoiTracker
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMaxDistanceAfterTurn", "(I)V", "GetSetMaxDistanceAfterTurn_IHandler")]
+			set {
+				if (id_setMaxDistanceAfterTurn_I == IntPtr.Zero)
+					id_setMaxDistanceAfterTurn_I = JNIEnv.GetMethodID (class_ref, "setMaxDistanceAfterTurn", "(I)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMaxDistanceAfterTurn_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaxDistanceAfterTurn", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 
@@ -315,6 +389,19 @@ namespace Dorridor.Ngx.PoiTracker
 						return JNIEnv.CallIntMethod  (Handle, id_getMaxGPSAccuracy);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaxGPSAccuracy", "()I"));
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setMaxGPSAccuracy", "(I)V", "GetSetMaxGPSAccuracy_IHandler")]
+			set {
+				if (id_setMaxGPSAccuracy_I == IntPtr.Zero)
+					id_setMaxGPSAccuracy_I = JNIEnv.GetMethodID (class_ref, "setMaxGPSAccuracy", "(I)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMaxGPSAccuracy_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaxGPSAccuracy", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -376,6 +463,19 @@ namespace Dorridor.Ngx.PoiTracker
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setMinSpeedIgnoreDistanceAfterTurn", "(D)V", "GetSetMinSpeedIgnoreDistanceAfterTurn_DHandler")]
+			set {
+				if (id_setMinSpeedIgnoreDistanceAfterTurn_D == IntPtr.Zero)
+					id_setMinSpeedIgnoreDistanceAfterTurn_D = JNIEnv.GetMethodID (class_ref, "setMinSpeedIgnoreDistanceAfterTurn", "(D)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMinSpeedIgnoreDistanceAfterTurn_D, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMinSpeedIgnoreDistanceAfterTurn", "(D)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 
@@ -428,6 +528,19 @@ namespace Dorridor.Ngx.PoiTracker
 						return JNIEnv.CallIntMethod  (Handle, id_getNumberOfTurns);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNumberOfTurns", "()I"));
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setNumberOfTurns", "(I)V", "GetSetNumberOfTurns_IHandler")]
+			set {
+				if (id_setNumberOfTurns_I == IntPtr.Zero)
+					id_setNumberOfTurns_I = JNIEnv.GetMethodID (class_ref, "setNumberOfTurns", "(I)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setNumberOfTurns_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNumberOfTurns", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -486,6 +599,19 @@ namespace Dorridor.Ngx.PoiTracker
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setPlayAudioWarning", "(Z)V", "GetSetPlayAudioWarning_ZHandler")]
+			set {
+				if (id_setPlayAudioWarning_Z == IntPtr.Zero)
+					id_setPlayAudioWarning_Z = JNIEnv.GetMethodID (class_ref, "setPlayAudioWarning", "(Z)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setPlayAudioWarning_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlayAudioWarning", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 
@@ -538,6 +664,19 @@ namespace Dorridor.Ngx.PoiTracker
 						return JNIEnv.CallIntMethod  (Handle, id_getRouteDistance);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRouteDistance", "()I"));
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setRouteDistance", "(I)V", "GetSetRouteDistance_IHandler")]
+			set {
+				if (id_setRouteDistance_I == IntPtr.Zero)
+					id_setRouteDistance_I = JNIEnv.GetMethodID (class_ref, "setRouteDistance", "(I)V");
+				try {
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setRouteDistance_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRouteDistance", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}

@@ -80,6 +80,13 @@ namespace Dorridor.Ngx.Positioner
 			__this.OnCurrentPositionUpdate (currentPosition);
 		}
 
+		public void OnCurrentPositionUpdate (SKPosition currentPosition)
+		{
+			if (id_onCurrentPositionUpdate_Lcom_dorridor_ngx_positioner_SKPosition_ == IntPtr.Zero)
+				id_onCurrentPositionUpdate_Lcom_dorridor_ngx_positioner_SKPosition_ = JNIEnv.GetMethodID (class_ref, "onCurrentPositionUpdate", "(Lcom/dorridor/ngx/positioner/SKPosition;)V");
+			JNIEnv.CallVoidMethod (Handle, id_onCurrentPositionUpdate_Lcom_dorridor_ngx_positioner_SKPosition_, new JValue (currentPosition));
+		}
+
 		/// <summary>
 		/// Resolved when the type is initialised. Validate depends on it, so the Java class must
 		/// load before the first object is wrapped.

@@ -38,6 +38,31 @@ namespace Dorridor.Ngx.Positioner
 		protected SKCurrentPositionProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe SKCurrentPositionProvider (global::Android.Content.Context context)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (SKCurrentPositionProvider)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (context)),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (context));
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (context)),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (context));
+			} finally {
+			}
+		}
 
 		static Delegate cb_onLocationChanged_Landroid_location_Location_;
 		static IntPtr id_onLocationChanged_Landroid_location_Location_;
@@ -61,6 +86,20 @@ namespace Dorridor.Ngx.Positioner
 			__this.OnLocationChanged (location);
 		}
 
+		[Register ("onLocationChanged", "(Landroid/location/Location;)V", "GetOnLocationChanged_Landroid_location_Location_Handler")]
+		public virtual unsafe void OnLocationChanged (global::Android.Locations.Location location)
+		{
+			if (id_onLocationChanged_Landroid_location_Location_ == IntPtr.Zero)
+				id_onLocationChanged_Landroid_location_Location_ = JNIEnv.GetMethodID (class_ref, "onLocationChanged", "(Landroid/location/Location;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onLocationChanged_Landroid_location_Location_, new JValue (location));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLocationChanged", "(Landroid/location/Location;)V"), new JValue (location));
+			} finally {
+			}
+		}
+
 		static Delegate cb_onProviderDisabled_Ljava_lang_String_;
 		static IntPtr id_onProviderDisabled_Ljava_lang_String_;
 		static Delegate GetOnProviderDisabled_Ljava_lang_String_Handler ()
@@ -79,6 +118,22 @@ namespace Dorridor.Ngx.Positioner
 			__this.OnProviderDisabled (provider);
 		}
 
+		[Register ("onProviderDisabled", "(Ljava/lang/String;)V", "GetOnProviderDisabled_Ljava_lang_String_Handler")]
+		public virtual unsafe void OnProviderDisabled (string provider)
+		{
+			if (id_onProviderDisabled_Ljava_lang_String_ == IntPtr.Zero)
+				id_onProviderDisabled_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onProviderDisabled", "(Ljava/lang/String;)V");
+			IntPtr native_provider = JNIEnv.NewString (provider);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onProviderDisabled_Ljava_lang_String_, new JValue (native_provider));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onProviderDisabled", "(Ljava/lang/String;)V"), new JValue (native_provider));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_provider);
+			}
+		}
+
 		static Delegate cb_onProviderEnabled_Ljava_lang_String_;
 		static IntPtr id_onProviderEnabled_Ljava_lang_String_;
 		static Delegate GetOnProviderEnabled_Ljava_lang_String_Handler ()
@@ -93,6 +148,22 @@ namespace Dorridor.Ngx.Positioner
 			SKCurrentPositionProvider __this = global::Java.Lang.Object.GetObject<SKCurrentPositionProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string provider = Android.Runtime.JNIEnv.GetString (native_provider, JniHandleOwnership.DoNotTransfer);
 			__this.OnProviderEnabled (provider);
+		}
+
+		[Register ("onProviderEnabled", "(Ljava/lang/String;)V", "GetOnProviderEnabled_Ljava_lang_String_Handler")]
+		public virtual unsafe void OnProviderEnabled (string provider)
+		{
+			if (id_onProviderEnabled_Ljava_lang_String_ == IntPtr.Zero)
+				id_onProviderEnabled_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onProviderEnabled", "(Ljava/lang/String;)V");
+			IntPtr native_provider = JNIEnv.NewString (provider);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onProviderEnabled_Ljava_lang_String_, new JValue (native_provider));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onProviderEnabled", "(Ljava/lang/String;)V"), new JValue (native_provider));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_provider);
+			}
 		}
 
 		static Delegate cb_onStatusChanged_Ljava_lang_String_ILandroid_os_Bundle_;
@@ -115,6 +186,26 @@ namespace Dorridor.Ngx.Positioner
 			__this.OnStatusChanged (p0, p1, p2);
 		}
 
+		[Register ("onStatusChanged", "(Ljava/lang/String;ILandroid/os/Bundle;)V", "GetOnStatusChanged_Ljava_lang_String_ILandroid_os_Bundle_Handler")]
+		public virtual unsafe void OnStatusChanged (string p0, global::Android.Locations.Availability p1, global::Android.OS.Bundle p2)
+		{
+			if (id_onStatusChanged_Ljava_lang_String_ILandroid_os_Bundle_ == IntPtr.Zero)
+				id_onStatusChanged_Ljava_lang_String_ILandroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onStatusChanged", "(Ljava/lang/String;ILandroid/os/Bundle;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue ((int) p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_onStatusChanged_Ljava_lang_String_ILandroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onStatusChanged", "(Ljava/lang/String;ILandroid/os/Bundle;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_requestLocationUpdates_ZZZ;
 		static IntPtr id_requestLocationUpdates_ZZZ;
 		static Delegate GetRequestLocationUpdates_ZZZHandler ()
@@ -131,6 +222,24 @@ namespace Dorridor.Ngx.Positioner
 		{
 			SKCurrentPositionProvider __this = global::Java.Lang.Object.GetObject<SKCurrentPositionProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.RequestLocationUpdates (p0, p1, p2);
+		}
+
+		[Register ("requestLocationUpdates", "(ZZZ)V", "GetRequestLocationUpdates_ZZZHandler")]
+		public virtual unsafe void RequestLocationUpdates (bool p0, bool p1, bool p2)
+		{
+			if (id_requestLocationUpdates_ZZZ == IntPtr.Zero)
+				id_requestLocationUpdates_ZZZ = JNIEnv.GetMethodID (class_ref, "requestLocationUpdates", "(ZZZ)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_requestLocationUpdates_ZZZ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "requestLocationUpdates", "(ZZZ)V"), __args);
+			} finally {
+			}
 		}
 
 		static IntPtr id_requestUpdateFromLastPosition;
@@ -194,6 +303,20 @@ namespace Dorridor.Ngx.Positioner
 			__this.SetCurrentPositionListener (positionListener);
 		}
 		#pragma warning restore 0169
+
+		[Register ("setCurrentPositionListener", "(Lcom/dorridor/ngx/positioner/SKCurrentPositionListener;)V", "GetSetCurrentPositionListener_Lcom_dorridor_ngx_positioner_SKCurrentPositionListener_Handler")]
+		public virtual unsafe void SetCurrentPositionListener (ISKCurrentPositionListener positionListener)
+		{
+			if (id_setCurrentPositionListener_Lcom_dorridor_ngx_positioner_SKCurrentPositionListener_ == IntPtr.Zero)
+				id_setCurrentPositionListener_Lcom_dorridor_ngx_positioner_SKCurrentPositionListener_ = JNIEnv.GetMethodID (class_ref, "setCurrentPositionListener", "(Lcom/dorridor/ngx/positioner/SKCurrentPositionListener;)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCurrentPositionListener_Lcom_dorridor_ngx_positioner_SKCurrentPositionListener_, new JValue (positionListener));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrentPositionListener", "(Lcom/dorridor/ngx/positioner/SKCurrentPositionListener;)V"), new JValue (positionListener));
+			} finally {
+			}
+		}
 
 		static IntPtr id_stopLocationUpdates;
 		static Delegate cb_stopLocationUpdates;

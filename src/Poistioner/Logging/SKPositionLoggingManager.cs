@@ -48,6 +48,17 @@ namespace Dorridor.Ngx.Poistioner.Logging
 		}
 
 		static IntPtr id_addWayPointToCurrentLoggingFile_Lcom_dorridor_ngx_SKCoordinate_;
+		[Register ("addWayPointToCurrentLoggingFile", "(Lcom/dorridor/ngx/SKCoordinate;)Z", "")]
+		public unsafe bool AddWayPointToCurrentLoggingFile (Dorridor.Ngx.SKCoordinate p0)
+		{
+			if (id_addWayPointToCurrentLoggingFile_Lcom_dorridor_ngx_SKCoordinate_ == IntPtr.Zero)
+				id_addWayPointToCurrentLoggingFile_Lcom_dorridor_ngx_SKCoordinate_ = JNIEnv.GetMethodID (class_ref, "addWayPointToCurrentLoggingFile", "(Lcom/dorridor/ngx/SKCoordinate;)Z");
+			try {
+				return JNIEnv.CallBooleanMethod  (Handle, id_addWayPointToCurrentLoggingFile_Lcom_dorridor_ngx_SKCoordinate_, new JValue (p0));
+			} finally {
+			}
+		}
+
 		static IntPtr id_pauseLoggingPositions;
 		[Register ("pauseLoggingPositions", "()Z", "")]
 		public unsafe bool PauseLoggingPositions ()
@@ -76,6 +87,22 @@ namespace Dorridor.Ngx.Poistioner.Logging
 		}
 
 		static IntPtr id_startLoggingPositions_Ljava_lang_String_Lcom_dorridor_ngx_positioner_logging_SKPositionLoggingManager_SPositionLoggingType_;
+		[Register ("startLoggingPositions", "(Ljava/lang/String;Lcom/dorridor/ngx/positioner/logging/SKPositionLoggingManager$SPositionLoggingType;)Z", "")]
+		public unsafe bool StartLoggingPositions (string p0, Dorridor.Ngx.Poistioner.Logging.SKPositionLoggingManager.SPositionLoggingType p1)
+		{
+			if (id_startLoggingPositions_Ljava_lang_String_Lcom_dorridor_ngx_positioner_logging_SKPositionLoggingManager_SPositionLoggingType_ == IntPtr.Zero)
+				id_startLoggingPositions_Ljava_lang_String_Lcom_dorridor_ngx_positioner_logging_SKPositionLoggingManager_SPositionLoggingType_ = JNIEnv.GetMethodID (class_ref, "startLoggingPositions", "(Ljava/lang/String;Lcom/dorridor/ngx/positioner/logging/SKPositionLoggingManager$SPositionLoggingType;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				return JNIEnv.CallBooleanMethod  (Handle, id_startLoggingPositions_Ljava_lang_String_Lcom_dorridor_ngx_positioner_logging_SKPositionLoggingManager_SPositionLoggingType_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static IntPtr id_stopLoggingPositions;
 		[Register ("stopLoggingPositions", "()Z", "")]
 		public unsafe bool StopLoggingPositions ()
