@@ -201,7 +201,7 @@ namespace Dorridor.Ngx.Map
 			global::Dorridor.Ngx.Map.SKPolyline __this = global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.Map.SKPolyline> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// ToLocalJniHandle produces a new local reference, which Java receives as the method's
 			// return value.
-			return global::Android.Runtime.JavaList<global::Dorridor.Ngx.Map.SKCoordinate>.ToLocalJniHandle (__this.Nodes);
+			return global::Android.Runtime.JavaList<global::Dorridor.Ngx.SKCoordinate>.ToLocalJniHandle (__this.Nodes);
 		}
 #pragma warning restore 0169
 
@@ -219,7 +219,7 @@ namespace Dorridor.Ngx.Map
 			global::Dorridor.Ngx.Map.SKPolyline __this = global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.Map.SKPolyline> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The list handle is borrowed from the caller, so it is wrapped without taking
 			// ownership.
-			global::System.Collections.Generic.IList<global::Dorridor.Ngx.Map.SKCoordinate> p0 = global::Android.Runtime.JavaList<global::Dorridor.Ngx.Map.SKCoordinate>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Dorridor.Ngx.SKCoordinate> p0 = global::Android.Runtime.JavaList<global::Dorridor.Ngx.SKCoordinate>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Nodes = p0;
 		}
 #pragma warning restore 0169
@@ -230,7 +230,7 @@ namespace Dorridor.Ngx.Map
 		/// Nodes holds the polyline's points as SKCoordinate values, in the order the Java list
 		/// stores them.
 		/// </summary>
-		public virtual unsafe global::System.Collections.Generic.IList<global::Dorridor.Ngx.Map.SKCoordinate> Nodes {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Dorridor.Ngx.SKCoordinate> Nodes {
 			[Register ("getNodes", "()Ljava/util/List;", "GetGetNodesHandler")]
 			get {
 				if (id_getNodes == IntPtr.Zero)
@@ -239,9 +239,9 @@ namespace Dorridor.Ngx.Map
 					// TransferLocalRef passes the local reference from the call to the list
 					// wrapper, so the reference is not leaked or released twice.
 					if (GetType () == ThresholdType)
-						return global::Android.Runtime.JavaList<global::Dorridor.Ngx.Map.SKCoordinate>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getNodes), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaList<global::Dorridor.Ngx.SKCoordinate>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getNodes), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JavaList<global::Dorridor.Ngx.Map.SKCoordinate>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNodes", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaList<global::Dorridor.Ngx.SKCoordinate>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNodes", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

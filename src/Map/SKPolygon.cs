@@ -255,7 +255,7 @@ namespace Dorridor.Ngx.Map {
 			global::Dorridor.Ngx.Map.SKPolygon __this = global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.Map.SKPolygon> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The managed list is turned into a new local JNI reference. This becomes the Java
 			// return value, and Java owns it from then on.
-			return global::Android.Runtime.JavaList<global::Dorridor.Ngx.Map.SKCoordinate>.ToLocalJniHandle (__this.Nodes);
+			return global::Android.Runtime.JavaList<global::Dorridor.Ngx.SKCoordinate>.ToLocalJniHandle (__this.Nodes);
 		}
 #pragma warning restore 0169
 
@@ -273,14 +273,14 @@ namespace Dorridor.Ngx.Map {
 			global::Dorridor.Ngx.Map.SKPolygon __this = global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.Map.SKPolygon> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The list wraps the caller's reference without taking ownership, so that reference is
 			// not released on the caller's behalf.
-			global::System.Collections.Generic.IList<global::Dorridor.Ngx.Map.SKCoordinate> p0 = global::Android.Runtime.JavaList<global::Dorridor.Ngx.Map.SKCoordinate>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Dorridor.Ngx.SKCoordinate> p0 = global::Android.Runtime.JavaList<global::Dorridor.Ngx.SKCoordinate>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Nodes = p0;
 		}
 #pragma warning restore 0169
 
 		static IntPtr id_getNodes;
 		static IntPtr id_setNodes_Ljava_util_List_;
-		public virtual unsafe global::System.Collections.Generic.IList<global::Dorridor.Ngx.Map.SKCoordinate> Nodes {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Dorridor.Ngx.SKCoordinate> Nodes {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.map']/class[@name='SKPolygon']/method[@name='getNodes' and count(parameter)=0]"
 			[Register ("getNodes", "()Ljava/util/List;", "GetGetNodesHandler")]
 			get {
@@ -289,9 +289,9 @@ namespace Dorridor.Ngx.Map {
 					id_getNodes = JNIEnv.GetMethodID (class_ref, "getNodes", "()Ljava/util/List;");
 				try {
 					if (GetType () == ThresholdType)
-						return global::Android.Runtime.JavaList<global::Dorridor.Ngx.Map.SKCoordinate>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getNodes), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaList<global::Dorridor.Ngx.SKCoordinate>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getNodes), JniHandleOwnership.TransferLocalRef);
 					else
-						return global::Android.Runtime.JavaList<global::Dorridor.Ngx.Map.SKCoordinate>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNodes", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
+						return global::Android.Runtime.JavaList<global::Dorridor.Ngx.SKCoordinate>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNodes", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -308,7 +308,7 @@ namespace Dorridor.Ngx.Routing {
 		static IntPtr id_getCoordinatesForRoute_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.routing']/class[@name='SKRouteManager']/method[@name='getCoordinatesForRoute' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getCoordinatesForRoute", "(I)Ljava/util/ArrayList;", "")]
-		public unsafe global::System.Collections.Generic.IList<global::Dorridor.Ngx.Util.SKCoordinate> GetCoordinatesForRoute (int p0)
+		public unsafe global::System.Collections.Generic.IList<global::Dorridor.Ngx.SKCoordinate> GetCoordinatesForRoute (int p0)
 		{
 			if (id_getCoordinatesForRoute_I == IntPtr.Zero)
 				id_getCoordinatesForRoute_I = JNIEnv.GetMethodID (class_ref, "getCoordinatesForRoute", "(I)Ljava/util/ArrayList;");
@@ -317,7 +317,7 @@ namespace Dorridor.Ngx.Routing {
 				__args [0] = new JValue (p0);
 				// The returned Java ArrayList is wrapped with TransferLocalRef, so the wrapper
 				// list owns that reference.
-				return global::Android.Runtime.JavaList<global::Dorridor.Ngx.Util.SKCoordinate>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getCoordinatesForRoute_I, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Dorridor.Ngx.SKCoordinate>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getCoordinatesForRoute_I, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -340,14 +340,14 @@ namespace Dorridor.Ngx.Routing {
 		static IntPtr id_getExtendedRoutePointsForRoute_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.routing']/class[@name='SKRouteManager']/method[@name='getExtendedRoutePointsForRoute' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("getExtendedRoutePointsForRoute", "(I)Ljava/util/ArrayList;", "")]
-		public unsafe global::System.Collections.Generic.IList<global::Dorridor.Ngx.Util.SKCoordinate> GetExtendedRoutePointsForRoute (int p0)
+		public unsafe global::System.Collections.Generic.IList<global::Dorridor.Ngx.SKCoordinate> GetExtendedRoutePointsForRoute (int p0)
 		{
 			if (id_getExtendedRoutePointsForRoute_I == IntPtr.Zero)
 				id_getExtendedRoutePointsForRoute_I = JNIEnv.GetMethodID (class_ref, "getExtendedRoutePointsForRoute", "(I)Ljava/util/ArrayList;");
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				return global::Android.Runtime.JavaList<global::Dorridor.Ngx.Util.SKCoordinate>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getExtendedRoutePointsForRoute_I, __args), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Dorridor.Ngx.SKCoordinate>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getExtendedRoutePointsForRoute_I, __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
