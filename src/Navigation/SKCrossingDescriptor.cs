@@ -38,10 +38,47 @@ namespace Dorridor.Ngx.Navigation
 
 		/// <summary>
 		/// This ID is declared for a constructor with the signature (int, float, bool, bool,
-		/// float[], float[]), matching the six described fields in order. No constructor here uses
-		/// it.
+		/// float[], float[]), matching the six described fields in order.
 		/// </summary>
 		static IntPtr id_ctor_IFZZarrayFarrayF;
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dorridor.ngx.navigation']/class[@name='SKCrossingDescriptor']/constructor[@name='SKCrossingDescriptor' and count(parameter)=6]"
+		[Register (".ctor", "(IFZZ[F[F)V", "")]
+		public unsafe SKCrossingDescriptor (int crossingType, float routeAngle, bool directionUK, bool turnToRight, float[] allowedRoutesAngles, float[] forbiddenRoutesAngles)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_allowedRoutesAngles = JNIEnv.NewArray (allowedRoutesAngles);
+			IntPtr native_forbiddenRoutesAngles = JNIEnv.NewArray (forbiddenRoutesAngles);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (crossingType);
+				__args [1] = new JValue (routeAngle);
+				__args [2] = new JValue (directionUK);
+				__args [3] = new JValue (turnToRight);
+				__args [4] = new JValue (native_allowedRoutesAngles);
+				__args [5] = new JValue (native_forbiddenRoutesAngles);
+				if (GetType () != typeof (SKCrossingDescriptor)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(IFZZ[F[F)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(IFZZ[F[F)V", __args);
+					return;
+				}
+
+				if (id_ctor_IFZZarrayFarrayF == IntPtr.Zero)
+					id_ctor_IFZZarrayFarrayF = JNIEnv.GetMethodID (class_ref, "<init>", "(IFZZ[F[F)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_IFZZarrayFarrayF, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_IFZZarrayFarrayF, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_allowedRoutesAngles);
+				JNIEnv.DeleteLocalRef (native_forbiddenRoutesAngles);
+			}
+		}
 
 		/// <summary>
 		/// These constants mirror CROSSING_TYPE_* from Java. They are sbyte while CrossingType
@@ -91,8 +128,7 @@ namespace Dorridor.Ngx.Navigation
 		static void n_SetCrossingType_I (IntPtr jnienv, IntPtr native__this, int crossingType)
 		{
 			SKCrossingDescriptor __this = global::Java.Lang.Object.GetObject<Dorridor.Ngx.Navigation.SKCrossingDescriptor> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// The property defines no setter, so this assignment has no target. The cached
-			// delegate and the id_setCrossingType_I field pair with it.
+			// The cached delegate and the id_setCrossingType_I field pair with the setter.
 			__this.CrossingType = crossingType;
 		}
 #pragma warning restore 0169
@@ -118,6 +154,18 @@ namespace Dorridor.Ngx.Navigation
 						return JNIEnv.CallIntMethod (Handle, id_getCrossingType);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCrossingType", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setCrossingType", "(I)V", "GetSetCrossingType_IHandler")]
+			set {
+				if (id_setCrossingType_I == IntPtr.Zero)
+					id_setCrossingType_I = JNIEnv.GetMethodID (class_ref, "setCrossingType", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCrossingType_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCrossingType", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -172,6 +220,18 @@ namespace Dorridor.Ngx.Navigation
 				} finally {
 				}
 			}
+			[Register ("setDirectionUK", "(Z)V", "GetSetDirectionUK_ZHandler")]
+			set {
+				if (id_setDirectionUK_Z == IntPtr.Zero)
+					id_setDirectionUK_Z = JNIEnv.GetMethodID (class_ref, "setDirectionUK", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDirectionUK_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDirectionUK", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getRouteAngle;
@@ -223,6 +283,18 @@ namespace Dorridor.Ngx.Navigation
 				} finally {
 				}
 			}
+			[Register ("setRouteAngle", "(F)V", "GetSetRouteAngle_FHandler")]
+			set {
+				if (id_setRouteAngle_F == IntPtr.Zero)
+					id_setRouteAngle_F = JNIEnv.GetMethodID (class_ref, "setRouteAngle", "(F)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setRouteAngle_F, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRouteAngle", "(F)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isTurnToRight;
@@ -269,6 +341,18 @@ namespace Dorridor.Ngx.Navigation
 						return JNIEnv.CallBooleanMethod (Handle, id_isTurnToRight);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isTurnToRight", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setTurnToRight", "(Z)V", "GetSetTurnToRight_ZHandler")]
+			set {
+				if (id_setTurnToRight_Z == IntPtr.Zero)
+					id_setTurnToRight_Z = JNIEnv.GetMethodID (class_ref, "setTurnToRight", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTurnToRight_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTurnToRight", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -384,11 +468,43 @@ namespace Dorridor.Ngx.Navigation
 		}
 #pragma warning restore 0169
 
-		/// <summary>
-		/// These method IDs are declared for the array setters, but no public member in this class
-		/// calls through them.
-		/// </summary>
 		static IntPtr id_setAllowedRoutesAngles_arrayF;
 		static IntPtr id_setForbiddenRoutesAngles_arrayF;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.navigation']/class[@name='SKCrossingDescriptor']/method[@name='setAllowedRoutesAngles' and count(parameter)=1 and parameter[1][@type='float[]']]"
+		[Register ("setAllowedRoutesAngles", "([F)V", "GetSetAllowedRoutesAngles_arrayFHandler")]
+		public virtual unsafe void SetAllowedRoutesAngles (float[] p0)
+		{
+			if (id_setAllowedRoutesAngles_arrayF == IntPtr.Zero)
+				id_setAllowedRoutesAngles_arrayF = JNIEnv.GetMethodID (class_ref, "setAllowedRoutesAngles", "([F)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setAllowedRoutesAngles_arrayF, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAllowedRoutesAngles", "([F)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.navigation']/class[@name='SKCrossingDescriptor']/method[@name='setForbiddenRoutesAngles' and count(parameter)=1 and parameter[1][@type='float[]']]"
+		[Register ("setForbiddenRoutesAngles", "([F)V", "GetSetForbiddenRoutesAngles_arrayFHandler")]
+		public virtual unsafe void SetForbiddenRoutesAngles (float[] p0)
+		{
+			if (id_setForbiddenRoutesAngles_arrayF == IntPtr.Zero)
+				id_setForbiddenRoutesAngles_arrayF = JNIEnv.GetMethodID (class_ref, "setForbiddenRoutesAngles", "([F)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setForbiddenRoutesAngles_arrayF, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setForbiddenRoutesAngles", "([F)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -96,11 +96,19 @@ namespace Dorridor.Ngx.Navigation {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setCcpAsCurrentPosition", "(Z)V", "")]
+			set {
+				if (id_setCcpAsCurrentPosition_Z == IntPtr.Zero)
+					id_setCcpAsCurrentPosition_Z = JNIEnv.GetMethodID (class_ref, "setCcpAsCurrentPosition", "(Z)V");
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setCcpAsCurrentPosition_Z, new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
-		/// Setter method IDs like this one are declared but no setter is defined here, so these
-		/// values can be read but not written through this class.
+		/// Setter method IDs like this one are cached by the setters the same way.
 		/// </summary>
 		static IntPtr id_setCcpAsCurrentPosition_Z;
 		static IntPtr id_getDistanceUnit;
@@ -115,6 +123,15 @@ namespace Dorridor.Ngx.Navigation {
 					// existing wrapper for the same Java object or creates one; a null Java result
 					// gives null.
 					return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.SKMaps.SKDistanceUnitType> (JNIEnv.CallObjectMethod  (Handle, id_getDistanceUnit), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setDistanceUnit", "(Lcom/dorridor/ngx/SKMaps$SKDistanceUnitType;)V", "")]
+			set {
+				if (id_setDistanceUnit_Lcom_dorridor_ngx_SKMaps_SKDistanceUnitType_ == IntPtr.Zero)
+					id_setDistanceUnit_Lcom_dorridor_ngx_SKMaps_SKDistanceUnitType_ = JNIEnv.GetMethodID (class_ref, "setDistanceUnit", "(Lcom/dorridor/ngx/SKMaps$SKDistanceUnitType;)V");
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setDistanceUnit_Lcom_dorridor_ngx_SKMaps_SKDistanceUnitType_, new JValue (value));
 				} finally {
 				}
 			}
@@ -133,6 +150,15 @@ namespace Dorridor.Ngx.Navigation {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setEnableReferenceStreetNames", "(Z)V", "")]
+			set {
+				if (id_setEnableReferenceStreetNames_Z == IntPtr.Zero)
+					id_setEnableReferenceStreetNames_Z = JNIEnv.GetMethodID (class_ref, "setEnableReferenceStreetNames", "(Z)V");
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setEnableReferenceStreetNames_Z, new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_setEnableReferenceStreetNames_Z;
@@ -147,6 +173,17 @@ namespace Dorridor.Ngx.Navigation {
 					// A null Java string comes back as null, not as an empty string.
 					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getFileNavigationPath), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setFileNavigationPath", "(Ljava/lang/String;)V", "")]
+			set {
+				if (id_setFileNavigationPath_Ljava_lang_String_ == IntPtr.Zero)
+					id_setFileNavigationPath_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setFileNavigationPath", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setFileNavigationPath_Ljava_lang_String_, new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -183,6 +220,15 @@ namespace Dorridor.Ngx.Navigation {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setNavigationMode", "(Lcom/dorridor/ngx/navigation/SKNavigationSettings$SKNavigationMode;)V", "")]
+			set {
+				if (id_setNavigationMode_Lcom_dorridor_ngx_navigation_SKNavigationSettings_SKNavigationMode_ == IntPtr.Zero)
+					id_setNavigationMode_Lcom_dorridor_ngx_navigation_SKNavigationSettings_SKNavigationMode_ = JNIEnv.GetMethodID (class_ref, "setNavigationMode", "(Lcom/dorridor/ngx/navigation/SKNavigationSettings$SKNavigationMode;)V");
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setNavigationMode_Lcom_dorridor_ngx_navigation_SKNavigationSettings_SKNavigationMode_, new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_setNavigationMode_Lcom_dorridor_ngx_navigation_SKNavigationSettings_SKNavigationMode_;
@@ -195,6 +241,15 @@ namespace Dorridor.Ngx.Navigation {
 					id_getNavigationType = JNIEnv.GetMethodID (class_ref, "getNavigationType", "()Lcom/dorridor/ngx/navigation/SKNavigationSettings$SKNavigationType;");
 				try {
 					return global::Java.Lang.Object.GetObject<Dorridor.Ngx.Navigation.SKNavigationSettings.SKNavigationType> (JNIEnv.CallObjectMethod  (Handle, id_getNavigationType), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setNavigationType", "(Lcom/dorridor/ngx/navigation/SKNavigationSettings$SKNavigationType;)V", "")]
+			set {
+				if (id_setNavigationType_Lcom_dorridor_ngx_navigation_SKNavigationSettings_SKNavigationType_ == IntPtr.Zero)
+					id_setNavigationType_Lcom_dorridor_ngx_navigation_SKNavigationSettings_SKNavigationType_ = JNIEnv.GetMethodID (class_ref, "setNavigationType", "(Lcom/dorridor/ngx/navigation/SKNavigationSettings$SKNavigationType;)V");
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setNavigationType_Lcom_dorridor_ngx_navigation_SKNavigationSettings_SKNavigationType_, new JValue (value));
 				} finally {
 				}
 			}
@@ -215,6 +270,15 @@ namespace Dorridor.Ngx.Navigation {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setPositionerHorizontalAlignment", "(F)V", "")]
+			set {
+				if (id_setPositionerHorizontalAlignment_F == IntPtr.Zero)
+					id_setPositionerHorizontalAlignment_F = JNIEnv.GetMethodID (class_ref, "setPositionerHorizontalAlignment", "(F)V");
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setPositionerHorizontalAlignment_F, new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_setPositionerHorizontalAlignment_F;
@@ -227,6 +291,15 @@ namespace Dorridor.Ngx.Navigation {
 					id_getPositionerVerticalAlignment = JNIEnv.GetMethodID (class_ref, "getPositionerVerticalAlignment", "()F");
 				try {
 					return JNIEnv.CallFloatMethod  (Handle, id_getPositionerVerticalAlignment);
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setPositionerVerticalAlignment", "(F)V", "")]
+			set {
+				if (id_setPositionerVerticalAlignment_F == IntPtr.Zero)
+					id_setPositionerVerticalAlignment_F = JNIEnv.GetMethodID (class_ref, "setPositionerVerticalAlignment", "(F)V");
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setPositionerVerticalAlignment_F, new JValue (value));
 				} finally {
 				}
 			}
@@ -245,6 +318,15 @@ namespace Dorridor.Ngx.Navigation {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setShowRealGPSPositions", "(Z)V", "")]
+			set {
+				if (id_setShowRealGPSPositions_Z == IntPtr.Zero)
+					id_setShowRealGPSPositions_Z = JNIEnv.GetMethodID (class_ref, "setShowRealGPSPositions", "(Z)V");
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setShowRealGPSPositions_Z, new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_setShowRealGPSPositions_Z;
@@ -257,6 +339,15 @@ namespace Dorridor.Ngx.Navigation {
 					id_isShowStreetNamesPopusOnRoute = JNIEnv.GetMethodID (class_ref, "isShowStreetNamesPopusOnRoute", "()Z");
 				try {
 					return JNIEnv.CallBooleanMethod  (Handle, id_isShowStreetNamesPopusOnRoute);
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setShowStreetNamesPopusOnRoute", "(Z)V", "")]
+			set {
+				if (id_setShowStreetNamesPopusOnRoute_Z == IntPtr.Zero)
+					id_setShowStreetNamesPopusOnRoute_Z = JNIEnv.GetMethodID (class_ref, "setShowStreetNamesPopusOnRoute", "(Z)V");
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setShowStreetNamesPopusOnRoute_Z, new JValue (value));
 				} finally {
 				}
 			}
@@ -277,6 +368,15 @@ namespace Dorridor.Ngx.Navigation {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setSpeedWarningThresholdInCity", "(D)V", "")]
+			set {
+				if (id_setSpeedWarningThresholdInCity_D == IntPtr.Zero)
+					id_setSpeedWarningThresholdInCity_D = JNIEnv.GetMethodID (class_ref, "setSpeedWarningThresholdInCity", "(D)V");
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setSpeedWarningThresholdInCity_D, new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_setSpeedWarningThresholdInCity_D;
@@ -289,6 +389,15 @@ namespace Dorridor.Ngx.Navigation {
 					id_getSpeedWarningThresholdOutsideCity = JNIEnv.GetMethodID (class_ref, "getSpeedWarningThresholdOutsideCity", "()D");
 				try {
 					return JNIEnv.CallDoubleMethod  (Handle, id_getSpeedWarningThresholdOutsideCity);
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setSpeedWarningThresholdOutsideCity", "(D)V", "")]
+			set {
+				if (id_setSpeedWarningThresholdOutsideCity_D == IntPtr.Zero)
+					id_setSpeedWarningThresholdOutsideCity_D = JNIEnv.GetMethodID (class_ref, "setSpeedWarningThresholdOutsideCity", "(D)V");
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setSpeedWarningThresholdOutsideCity_D, new JValue (value));
 				} finally {
 				}
 			}
@@ -307,6 +416,15 @@ namespace Dorridor.Ngx.Navigation {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setSplitRouteEnabled", "(Z)V", "")]
+			set {
+				if (id_setSplitRouteEnabled_Z == IntPtr.Zero)
+					id_setSplitRouteEnabled_Z = JNIEnv.GetMethodID (class_ref, "setSplitRouteEnabled", "(Z)V");
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setSplitRouteEnabled_Z, new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_setSplitRouteEnabled_Z;
@@ -319,6 +437,15 @@ namespace Dorridor.Ngx.Navigation {
 					id_getTrailType = JNIEnv.GetMethodID (class_ref, "getTrailType", "()Lcom/dorridor/ngx/trail/SKTrailType;");
 				try {
 					return global::Java.Lang.Object.GetObject<Dorridor.Ngx.Trail.SKTrailType> (JNIEnv.CallObjectMethod  (Handle, id_getTrailType), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setTrailType", "(Lcom/dorridor/ngx/trail/SKTrailType;)V", "")]
+			set {
+				if (id_setTrailType_Lcom_dorridor_ngx_trail_SKTrailType_ == IntPtr.Zero)
+					id_setTrailType_Lcom_dorridor_ngx_trail_SKTrailType_ = JNIEnv.GetMethodID (class_ref, "setTrailType", "(Lcom/dorridor/ngx/trail/SKTrailType;)V");
+				try {
+					JNIEnv.CallVoidMethod  (Handle, id_setTrailType_Lcom_dorridor_ngx_trail_SKTrailType_, new JValue (value));
 				} finally {
 				}
 			}
@@ -342,6 +469,19 @@ namespace Dorridor.Ngx.Navigation {
 
 		static IntPtr id_setFcdEnabled_Z;
 		static IntPtr id_setZoomLevelConfigurations_arrayLcom_dorridor_ngx_navigation_SKZoomLevelConfiguration_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.navigation']/class[@name='SKNavigationSettings']/method[@name='setZoomLevelConfigurations' and count(parameter)=1 and parameter[1][@type='com.dorridor.ngx.navigation.SKZoomLevelConfiguration[]']]"
+		[global::Android.Runtime.Register ("setZoomLevelConfigurations", "([Lcom/dorridor/ngx/navigation/SKZoomLevelConfiguration;)V", "")]
+		public unsafe void SetZoomLevelConfigurations (SKZoomLevelConfiguration[] p0)
+		{
+			if (id_setZoomLevelConfigurations_arrayLcom_dorridor_ngx_navigation_SKZoomLevelConfiguration_ == IntPtr.Zero)
+				id_setZoomLevelConfigurations_arrayLcom_dorridor_ngx_navigation_SKZoomLevelConfiguration_ = JNIEnv.GetMethodID (class_ref, "setZoomLevelConfigurations", "([Lcom/dorridor/ngx/navigation/SKZoomLevelConfiguration;)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_setZoomLevelConfigurations_arrayLcom_dorridor_ngx_navigation_SKZoomLevelConfiguration_, new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		static IntPtr id_toString;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.navigation']/class[@name='SKNavigationSettings']/method[@name='toString' and count(parameter)=0]"

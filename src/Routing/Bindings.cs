@@ -41,6 +41,34 @@ namespace Dorridor.Ngx.Routing
 		protected SKRouteAlternativeSettings (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Lcom_dorridor_ngx_routing_SKRouteSettings_SKRouteMode_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.dorridor.ngx.routing']/class[@name='SKRouteAlternativeSettings']/constructor[@name='SKRouteAlternativeSettings' and count(parameter)=1 and parameter[1][@type='com.dorridor.ngx.routing.SKRouteSettings.SKRouteMode']]"
+		[Register (".ctor", "(Lcom/dorridor/ngx/routing/SKRouteSettings$SKRouteMode;)V", "")]
+		public unsafe SKRouteAlternativeSettings (global::Dorridor.Ngx.Routing.SKRouteSettings.SKRouteMode p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (SKRouteAlternativeSettings)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/dorridor/ngx/routing/SKRouteSettings$SKRouteMode;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/dorridor/ngx/routing/SKRouteSettings$SKRouteMode;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lcom_dorridor_ngx_routing_SKRouteSettings_SKRouteMode_ == IntPtr.Zero)
+					id_ctor_Lcom_dorridor_ngx_routing_SKRouteSettings_SKRouteMode_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/dorridor/ngx/routing/SKRouteSettings$SKRouteMode;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_dorridor_ngx_routing_SKRouteSettings_SKRouteMode_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_dorridor_ngx_routing_SKRouteSettings_SKRouteMode_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_isBicycleCarryAvoided;
 		static Delegate GetIsBicycleCarryAvoidedHandler ()
@@ -108,6 +136,18 @@ namespace Dorridor.Ngx.Routing
 				} finally {
 				}
 			}
+			[Register ("setBicycleCarryAvoided", "(Z)V", "GetSetBicycleCarryAvoided_ZHandler")]
+			set {
+				if (id_setBicycleCarryAvoided_Z == IntPtr.Zero)
+					id_setBicycleCarryAvoided_Z = JNIEnv.GetMethodID (class_ref, "setBicycleCarryAvoided", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBicycleCarryAvoided_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBicycleCarryAvoided", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isBicycleWalkAvoided;
@@ -155,6 +195,18 @@ namespace Dorridor.Ngx.Routing
 						return JNIEnv.CallBooleanMethod  (Handle, id_isBicycleWalkAvoided);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isBicycleWalkAvoided", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setBicycleWalkAvoided", "(Z)V", "GetSetBicycleWalkAvoided_ZHandler")]
+			set {
+				if (id_setBicycleWalkAvoided_Z == IntPtr.Zero)
+					id_setBicycleWalkAvoided_Z = JNIEnv.GetMethodID (class_ref, "setBicycleWalkAvoided", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBicycleWalkAvoided_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBicycleWalkAvoided", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -208,6 +260,18 @@ namespace Dorridor.Ngx.Routing
 				} finally {
 				}
 			}
+			[Register ("setFerriesAvoided", "(Z)V", "GetSetFerriesAvoided_ZHandler")]
+			set {
+				if (id_setFerriesAvoided_Z == IntPtr.Zero)
+					id_setFerriesAvoided_Z = JNIEnv.GetMethodID (class_ref, "setFerriesAvoided", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setFerriesAvoided_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFerriesAvoided", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isHighWaysAvoided;
@@ -255,6 +319,18 @@ namespace Dorridor.Ngx.Routing
 						return JNIEnv.CallBooleanMethod  (Handle, id_isHighWaysAvoided);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isHighWaysAvoided", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setHighWaysAvoided", "(Z)V", "GetSetHighWaysAvoided_ZHandler")]
+			set {
+				if (id_setHighWaysAvoided_Z == IntPtr.Zero)
+					id_setHighWaysAvoided_Z = JNIEnv.GetMethodID (class_ref, "setHighWaysAvoided", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setHighWaysAvoided_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHighWaysAvoided", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -308,6 +384,18 @@ namespace Dorridor.Ngx.Routing
 				} finally {
 				}
 			}
+			[Register ("setNumberOfRoutesInThisMode", "(I)V", "GetSetNumberOfRoutesInThisMode_IHandler")]
+			set {
+				if (id_setNumberOfRoutesInThisMode_I == IntPtr.Zero)
+					id_setNumberOfRoutesInThisMode_I = JNIEnv.GetMethodID (class_ref, "setNumberOfRoutesInThisMode", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setNumberOfRoutesInThisMode_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNumberOfRoutesInThisMode", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isRoadSlopesUsed;
@@ -355,6 +443,18 @@ namespace Dorridor.Ngx.Routing
 						return JNIEnv.CallBooleanMethod  (Handle, id_isRoadSlopesUsed);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isRoadSlopesUsed", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setRoadSlopesUsed", "(Z)V", "GetSetRoadSlopesUsed_ZHandler")]
+			set {
+				if (id_setRoadSlopesUsed_Z == IntPtr.Zero)
+					id_setRoadSlopesUsed_Z = JNIEnv.GetMethodID (class_ref, "setRoadSlopesUsed", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setRoadSlopesUsed_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRoadSlopesUsed", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -449,6 +549,18 @@ namespace Dorridor.Ngx.Routing
 						return JNIEnv.CallBooleanMethod  (Handle, id_isTollRoadsAvoided);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isTollRoadsAvoided", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setTollRoadsAvoided", "(Z)V", "GetSetTollRoadsAvoided_ZHandler")]
+			set {
+				if (id_setTollRoadsAvoided_Z == IntPtr.Zero)
+					id_setTollRoadsAvoided_Z = JNIEnv.GetMethodID (class_ref, "setTollRoadsAvoided", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTollRoadsAvoided_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTollRoadsAvoided", "(Z)V"), new JValue (value));
 				} finally {
 				}
 			}

@@ -92,6 +92,18 @@ namespace Dorridor.Ngx.Routing
 				} finally {
 				}
 			}
+			[Register ("setCorridorDownloaded", "(Z)V", "GetSetCorridorDownloaded_ZHandler")]
+			set {
+				if (id_setCorridorDownloaded_Z == IntPtr.Zero)
+					id_setCorridorDownloaded_Z = JNIEnv.GetMethodID (class_ref, "setCorridorDownloaded", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCorridorDownloaded_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCorridorDownloaded", "(Z)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.routing']/class[@name='SKRouteInfo']/method[@name='getDistance' and count(parameter)=0]"
@@ -108,6 +120,18 @@ namespace Dorridor.Ngx.Routing
 						return JNIEnv.CallIntMethod  (Handle, id_getDistance);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDistance", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setDistance", "(I)V", "GetSetDistance_IHandler")]
+			set {
+				if (id_setDistance_I == IntPtr.Zero)
+					id_setDistance_I = JNIEnv.GetMethodID (class_ref, "setDistance", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDistance_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDistance", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -129,6 +153,18 @@ namespace Dorridor.Ngx.Routing
 				} finally {
 				}
 			}
+			[Register ("setEstimatedTime", "(I)V", "GetSetEstimatedTime_IHandler")]
+			set {
+				if (id_setEstimatedTime_I == IntPtr.Zero)
+					id_setEstimatedTime_I = JNIEnv.GetMethodID (class_ref, "setEstimatedTime", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setEstimatedTime_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEstimatedTime", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.routing']/class[@name='SKRouteInfo']/method[@name='getEstimatedTimeWithoutTraffic' and count(parameter)=0]"
@@ -143,6 +179,18 @@ namespace Dorridor.Ngx.Routing
 						return JNIEnv.CallIntMethod  (Handle, id_getEstimatedTimeWithoutTraffic);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEstimatedTimeWithoutTraffic", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setEstimatedTimeWithoutTraffic", "(I)V", "GetSetEstimatedTimeWithoutTraffic_IHandler")]
+			set {
+				if (id_setEstimatedTimeWithoutTraffic_I == IntPtr.Zero)
+					id_setEstimatedTimeWithoutTraffic_I = JNIEnv.GetMethodID (class_ref, "setEstimatedTimeWithoutTraffic", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setEstimatedTimeWithoutTraffic_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEstimatedTimeWithoutTraffic", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -233,6 +281,18 @@ namespace Dorridor.Ngx.Routing
 				} finally {
 				}
 			}
+			[Register ("setRouteID", "(I)V", "GetSetRouteID_IHandler")]
+			set {
+				if (id_setRouteID_I == IntPtr.Zero)
+					id_setRouteID_I = JNIEnv.GetMethodID (class_ref, "setRouteID", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setRouteID_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRouteID", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.routing']/class[@name='SKRouteInfo']/method[@name='getViaPointsInfo' and count(parameter)=0]"
@@ -252,6 +312,20 @@ namespace Dorridor.Ngx.Routing
 				} finally {
 				}
 			}
+			[Register ("setViaPointsInfo", "(Ljava/util/ArrayList;)V", "GetSetViaPointsInfo_Ljava_util_ArrayList_Handler")]
+			set {
+				if (id_setViaPointsInfo_Ljava_util_ArrayList_ == IntPtr.Zero)
+					id_setViaPointsInfo_Ljava_util_ArrayList_ = JNIEnv.GetMethodID (class_ref, "setViaPointsInfo", "(Ljava/util/ArrayList;)V");
+				IntPtr native_value = global::Android.Runtime.JavaList<SKViaPointInfo>.ToLocalJniHandle (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setViaPointsInfo_Ljava_util_ArrayList_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setViaPointsInfo", "(Ljava/util/ArrayList;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.routing']/class[@name='SKRouteInfo']/method[@name='getRouteSummary' and count(parameter)=0]"
@@ -269,6 +343,24 @@ namespace Dorridor.Ngx.Routing
 				else
 					return (string[]) JNIEnv.GetArray (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRouteSummary", "()[Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef, typeof (string));
 			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.routing']/class[@name='SKRouteInfo']/method[@name='setRouteSummary' and count(parameter)=1 and parameter[1][@type='java.lang.String[]']]"
+		[Register ("setRouteSummary", "([Ljava/lang/String;)V", "GetSetRouteSummary_arrayLjava_lang_String_Handler")]
+		public virtual unsafe void SetRouteSummary (string[] p0)
+		{
+			if (id_setRouteSummary_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_setRouteSummary_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setRouteSummary", "([Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setRouteSummary_arrayLjava_lang_String_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRouteSummary", "([Ljava/lang/String;)V"), new JValue (native_p0));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 

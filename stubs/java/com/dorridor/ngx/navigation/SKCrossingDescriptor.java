@@ -7,7 +7,7 @@ public class SKCrossingDescriptor {
     private boolean turnToRight, directionUK;
     private float[] allowedRoutesAngles, forbiddenRoutesAngles;
 
-    public SKCrossingDescriptor(int crossingType, float routeAngle, boolean turnToRight, boolean directionUK,
+    public SKCrossingDescriptor(int crossingType, float routeAngle, boolean directionUK, boolean turnToRight,
                                 float[] allowedRoutesAngles, float[] forbiddenRoutesAngles) {
         this.crossingType = crossingType;
         this.routeAngle = routeAngle;
