@@ -205,6 +205,19 @@ namespace Dorridor.Ngx.Routing {
 				}
 			}
 
+			static IntPtr id_getValue;
+			public int Value {
+				[Register ("getValue", "()I", "")]
+				get {
+					if (id_getValue == IntPtr.Zero)
+						id_getValue = JNIEnv.GetMethodID (class_ref, "getValue", "()I");
+					try {
+						return JNIEnv.CallIntMethod  (Handle, id_getValue);
+					} finally {
+					}
+				}
+			}
+
 			static IntPtr PEDESTRIAN_jfieldId;
 			[Register ("PEDESTRIAN")]
 			public static global::Dorridor.Ngx.Routing.SKRouteSettings.SKRouteMode Pedestrian {
