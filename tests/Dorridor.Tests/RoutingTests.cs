@@ -63,6 +63,21 @@ public class RoutingJobTests
 	}
 
 	[Fact]
+	public void TheNumberOfRoutesAndTheAlternativeModesGiveOneRouteEachThenOneAllRoutesCompleted ()
+	{
+		var settings = Settings (SKRouteSettings.SKRouteMode.Car);
+		settings.NumberOfRoutes = 2;
+		var walk = new SKRouteAlternativeSettings (SKRouteSettings.SKRouteMode.Pedestrian);
+		walk.NumberOfRoutesInThisMode = 1;
+		settings.SetAlternativeRouteModes (new[] { walk });
+		var events = Calculate (m => m.CalculateRoute (settings));
+		Assert.Equal ("all", events [^1]);
+		var modes = events.OfType<SKRouteInfo> ().Select (r => r.Mode).ToArray ();
+		Assert.Equal (new[] { 0, 0, 1 }.Select (i => i == 0 ? SKRouteSettings.SKRouteMode.Car.Value : SKRouteSettings.SKRouteMode.Pedestrian.Value), modes);
+		Assert.Equal (3, SKRouteManager.Instance.NumberOfRoutes);
+	}
+
+	[Fact]
 	public void ARouteWithoutDestinationFailsWithItsErrorCode ()
 	{
 		var events = Calculate (m => m.CalculateRoute (Settings (SKRouteSettings.SKRouteMode.Car, withDestination: false)));
