@@ -437,6 +437,20 @@ namespace Dorridor.Ngx.Map {
     			} finally {
     			}
     		}
+    		[global::Android.Runtime.Register ("setScaleViewEnabled", "(Z)V", "GetSetScaleViewEnabled_ZHandler")]
+    		set {
+    			if (id_setScaleViewEnabled_Z == IntPtr.Zero)
+    				id_setScaleViewEnabled_Z = JNIEnv.GetMethodID (class_ref, "setScaleViewEnabled", "(Z)V");
+    			try {
+    				JValue* __args = stackalloc JValue [1];
+    				__args [0] = new JValue (value);
+    				if (GetType () == ThresholdType)
+    					JNIEnv.CallVoidMethod  (Handle, id_setScaleViewEnabled_Z, __args);
+    				else
+    					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScaleViewEnabled", "(Z)V"), __args);
+    			} finally {
+    			}
+    		}
     	}
     
     	/// <summary>
@@ -813,6 +827,22 @@ namespace Dorridor.Ngx.Map {
     	/// Cached ID for setMapSurfaceListener, filled by the method that uses it.
     	/// </summary>
     	static IntPtr id_setMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_;
+
+    	[global::Android.Runtime.Register ("setMapSurfaceListener", "(Lcom/dorridor/ngx/map/SKMapSurfaceListener;)V", "GetSetMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_Handler")]
+    	public virtual unsafe void SetMapSurfaceListener (global::Dorridor.Ngx.Map.ISKMapSurfaceListener mapSurfaceListener)
+    	{
+    		if (id_setMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_ == IntPtr.Zero)
+    			id_setMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_ = JNIEnv.GetMethodID (class_ref, "setMapSurfaceListener", "(Lcom/dorridor/ngx/map/SKMapSurfaceListener;)V");
+    		try {
+    			JValue* __args = stackalloc JValue [1];
+    			__args [0] = new JValue (mapSurfaceListener);
+    			if (GetType () == ThresholdType)
+    				JNIEnv.CallVoidMethod  (Handle, id_setMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_, __args);
+    			else
+    				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMapSurfaceListener", "(Lcom/dorridor/ngx/map/SKMapSurfaceListener;)V"), __args);
+    		} finally {
+    		}
+    	}
     
     	/// <summary>
     	/// Delegate for the four-int setScaleViewMargins overload.
@@ -843,6 +873,25 @@ namespace Dorridor.Ngx.Map {
     	/// Cached ID for setScaleViewMargins(int, int, int, int).
     	/// </summary>
     	static IntPtr id_setScaleViewMargins_IIII;
+
+    	[global::Android.Runtime.Register ("setScaleViewMargins", "(IIII)V", "GetSetScaleViewMargins_IIIIHandler")]
+    	public virtual unsafe void SetScaleViewMargins (int p0, int p1, int p2, int p3)
+    	{
+    		if (id_setScaleViewMargins_IIII == IntPtr.Zero)
+    			id_setScaleViewMargins_IIII = JNIEnv.GetMethodID (class_ref, "setScaleViewMargins", "(IIII)V");
+    		try {
+    			JValue* __args = stackalloc JValue [4];
+    			__args [0] = new JValue (p0);
+    			__args [1] = new JValue (p1);
+    			__args [2] = new JValue (p2);
+    			__args [3] = new JValue (p3);
+    			if (GetType () == ThresholdType)
+    				JNIEnv.CallVoidMethod  (Handle, id_setScaleViewMargins_IIII, __args);
+    			else
+    				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScaleViewMargins", "(IIII)V"), __args);
+    		} finally {
+    		}
+    	}
     
     	/// <summary>
     	/// Delegate for the two-int setScaleViewPosition overload; it is distinct from the four-int
@@ -874,6 +923,23 @@ namespace Dorridor.Ngx.Map {
     	/// ID for the two-int overload.
     	/// </summary>
     	static IntPtr id_setScaleViewPosition_II;
+
+    	[global::Android.Runtime.Register ("setScaleViewPosition", "(II)V", "GetSetScaleViewPosition_IIHandler")]
+    	public virtual unsafe void SetScaleViewPosition (int p0, int p1)
+    	{
+    		if (id_setScaleViewPosition_II == IntPtr.Zero)
+    			id_setScaleViewPosition_II = JNIEnv.GetMethodID (class_ref, "setScaleViewPosition", "(II)V");
+    		try {
+    			JValue* __args = stackalloc JValue [2];
+    			__args [0] = new JValue (p0);
+    			__args [1] = new JValue (p1);
+    			if (GetType () == ThresholdType)
+    				JNIEnv.CallVoidMethod  (Handle, id_setScaleViewPosition_II, __args);
+    			else
+    				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScaleViewPosition", "(II)V"), __args);
+    		} finally {
+    		}
+    	}
     
     	/// <summary>
     	/// Delegate for the four-int setScaleViewPosition overload.
@@ -905,6 +971,25 @@ namespace Dorridor.Ngx.Map {
     	/// differ.
     	/// </summary>
     	static IntPtr id_setScaleViewPosition_IIII;
+
+    	[global::Android.Runtime.Register ("setScaleViewPosition", "(IIII)V", "GetSetScaleViewPosition_IIIIHandler")]
+    	public virtual unsafe void SetScaleViewPosition (int p0, int p1, int p2, int p3)
+    	{
+    		if (id_setScaleViewPosition_IIII == IntPtr.Zero)
+    			id_setScaleViewPosition_IIII = JNIEnv.GetMethodID (class_ref, "setScaleViewPosition", "(IIII)V");
+    		try {
+    			JValue* __args = stackalloc JValue [4];
+    			__args [0] = new JValue (p0);
+    			__args [1] = new JValue (p1);
+    			__args [2] = new JValue (p2);
+    			__args [3] = new JValue (p3);
+    			if (GetType () == ThresholdType)
+    				JNIEnv.CallVoidMethod  (Handle, id_setScaleViewPosition_IIII, __args);
+    			else
+    				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScaleViewPosition", "(IIII)V"), __args);
+    		} finally {
+    		}
+    	}
     
     	/// <summary>
     	/// Delegate holder for showAllAttributionTextViews.

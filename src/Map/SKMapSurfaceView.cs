@@ -5,6 +5,7 @@ using Dorridor.Ngx.Search;
 
 namespace Dorridor.Ngx.Map
 {
+    [Register ("com/dorridor/ngx/map/SKMapSurfaceView", DoNotGenerateAcw=true)]
     public partial class SKMapSurfaceView : Android.Opengl.GLSurfaceView, Android.Opengl.GLSurfaceView.IEGLConfigChooser, Java.Util.IObserver
     {
         /// <summary>
@@ -513,6 +514,187 @@ namespace Dorridor.Ngx.Map
             SKCircle circle = Java.Lang.Object.GetObject<SKCircle> (native_circle, JniHandleOwnership.DoNotTransfer);
             // The bool from the managed override goes back as the Java method's boolean result.
             return view.AddCircle (circle);
+        }
+
+        internal static new IntPtr java_class_handle;
+        static IntPtr preserveGLContext_jfieldId;
+        static IntPtr transparentMapView_jfieldId;
+        WeakReference weak_implementor_SetMapSurfaceListener;
+        WeakReference weak_implementor_SetRealReachListener;
+        static Delegate cb_getAllAnnotations;
+        static IntPtr id_getAllAnnotations;
+        static Delegate cb_getAllCustomPOIS;
+        static IntPtr id_getAllCustomPOIS;
+        static Delegate cb_getCompassImageSize;
+        static IntPtr id_getCompassImageSize;
+        static Delegate cb_getCurrentMapRegion;
+        static IntPtr id_getCurrentMapRegion;
+        static Delegate cb_getDeltaCourse;
+        static IntPtr id_getDeltaCourse;
+        static Delegate cb_isMapSurfaceCreated;
+        static IntPtr id_isMapSurfaceCreated;
+        static Delegate cb_getMapBearing;
+        static IntPtr id_getMapBearing;
+        static Delegate cb_getMapCenter;
+        static IntPtr id_getMapCenter;
+        static Delegate cb_getMapFollowerMode;
+        static IntPtr id_getMapFollowerMode;
+        static Delegate cb_getMapSettings;
+        static IntPtr id_getMapSettings;
+        static Delegate cb_getMapSurfaceListener;
+        static IntPtr id_getMapSurfaceListener;
+        static Delegate cb_getRealReachBoundingBox;
+        static IntPtr id_getRealReachBoundingBox;
+        static Delegate cb_getViewportCenter;
+        static IntPtr id_getViewportCenter;
+        static Delegate cb_getZoomLevel;
+        static IntPtr id_getZoomLevel;
+        static Delegate cb_addAnnotation_Lcom_dorridor_ngx_map_SKAnnotation_Lcom_dorridor_ngx_map_SKAnimationSettings_;
+        static IntPtr id_addAnnotation_Lcom_dorridor_ngx_map_SKAnnotation_Lcom_dorridor_ngx_map_SKAnimationSettings_;
+        static Delegate cb_addCircle_Lcom_dorridor_ngx_map_SKCircle_;
+        static IntPtr id_addCircle_Lcom_dorridor_ngx_map_SKCircle_;
+
+        [Register ("addAnnotation", "(Lcom/dorridor/ngx/map/SKAnnotation;Lcom/dorridor/ngx/map/SKAnimationSettings;)V", "GetAddAnnotation_Lcom_dorridor_ngx_map_SKAnnotation_Lcom_dorridor_ngx_map_SKAnimationSettings_Handler")]
+        public virtual unsafe void AddAnnotation (SKAnnotation annotation, SKAnimationSettings animationSettings)
+        {
+            if (id_addAnnotation_Lcom_dorridor_ngx_map_SKAnnotation_Lcom_dorridor_ngx_map_SKAnimationSettings_ == IntPtr.Zero)
+                id_addAnnotation_Lcom_dorridor_ngx_map_SKAnnotation_Lcom_dorridor_ngx_map_SKAnimationSettings_ = JNIEnv.GetMethodID (class_ref, "addAnnotation", "(Lcom/dorridor/ngx/map/SKAnnotation;Lcom/dorridor/ngx/map/SKAnimationSettings;)V");
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (annotation);
+            __args [1] = new JValue (animationSettings);
+            if (GetType () == ThresholdType)
+                JNIEnv.CallVoidMethod (Handle, id_addAnnotation_Lcom_dorridor_ngx_map_SKAnnotation_Lcom_dorridor_ngx_map_SKAnimationSettings_, __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addAnnotation", "(Lcom/dorridor/ngx/map/SKAnnotation;Lcom/dorridor/ngx/map/SKAnimationSettings;)V"), __args);
+        }
+
+        [Register ("addCircle", "(Lcom/dorridor/ngx/map/SKCircle;)Z", "GetAddCircle_Lcom_dorridor_ngx_map_SKCircle_Handler")]
+        public virtual unsafe bool AddCircle (SKCircle circle)
+        {
+            if (id_addCircle_Lcom_dorridor_ngx_map_SKCircle_ == IntPtr.Zero)
+                id_addCircle_Lcom_dorridor_ngx_map_SKCircle_ = JNIEnv.GetMethodID (class_ref, "addCircle", "(Lcom/dorridor/ngx/map/SKCircle;)Z");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (circle);
+            if (GetType () == ThresholdType)
+                return JNIEnv.CallBooleanMethod (Handle, id_addCircle_Lcom_dorridor_ngx_map_SKCircle_, __args);
+            return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addCircle", "(Lcom/dorridor/ngx/map/SKCircle;)Z"), __args);
+        }
+
+        static Delegate cb_setMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_;
+        static Delegate GetSetMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_Handler ()
+        {
+            if (cb_setMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_ == null)
+                cb_setMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr> (n_SetMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_));
+            return cb_setMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_;
+        }
+
+        static void n_SetMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
+        {
+            SKMapSurfaceView view = Java.Lang.Object.GetObject<SKMapSurfaceView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            view.SetMapSurfaceListener (Java.Lang.Object.GetObject<ISKMapSurfaceListener> (native_listener, JniHandleOwnership.DoNotTransfer));
+        }
+
+        static IntPtr id_setMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_;
+        [Register ("setMapSurfaceListener", "(Lcom/dorridor/ngx/map/SKMapSurfaceListener;)V", "GetSetMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_Handler")]
+        public virtual unsafe void SetMapSurfaceListener (ISKMapSurfaceListener listener)
+        {
+            if (id_setMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_ == IntPtr.Zero)
+                id_setMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_ = JNIEnv.GetMethodID (class_ref, "setMapSurfaceListener", "(Lcom/dorridor/ngx/map/SKMapSurfaceListener;)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (listener);
+            if (GetType () == ThresholdType)
+                JNIEnv.CallVoidMethod (Handle, id_setMapSurfaceListener_Lcom_dorridor_ngx_map_SKMapSurfaceListener_, __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMapSurfaceListener", "(Lcom/dorridor/ngx/map/SKMapSurfaceListener;)V"), __args);
+        }
+
+        static Delegate cb_setRealReachListener_Lcom_dorridor_ngx_map_realreach_SKRealReachListener_;
+        static Delegate GetSetRealReachListener_Lcom_dorridor_ngx_map_realreach_SKRealReachListener_Handler ()
+        {
+            if (cb_setRealReachListener_Lcom_dorridor_ngx_map_realreach_SKRealReachListener_ == null)
+                cb_setRealReachListener_Lcom_dorridor_ngx_map_realreach_SKRealReachListener_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr> (n_SetRealReachListener_Lcom_dorridor_ngx_map_realreach_SKRealReachListener_));
+            return cb_setRealReachListener_Lcom_dorridor_ngx_map_realreach_SKRealReachListener_;
+        }
+
+        static void n_SetRealReachListener_Lcom_dorridor_ngx_map_realreach_SKRealReachListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
+        {
+            SKMapSurfaceView view = Java.Lang.Object.GetObject<SKMapSurfaceView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            view.SetRealReachListener (Java.Lang.Object.GetObject<RealReach.ISKRealReachListener> (native_listener, JniHandleOwnership.DoNotTransfer));
+        }
+
+        static IntPtr id_setRealReachListener_Lcom_dorridor_ngx_map_realreach_SKRealReachListener_;
+        [Register ("setRealReachListener", "(Lcom/dorridor/ngx/map/realreach/SKRealReachListener;)V", "GetSetRealReachListener_Lcom_dorridor_ngx_map_realreach_SKRealReachListener_Handler")]
+        public virtual unsafe void SetRealReachListener (RealReach.ISKRealReachListener listener)
+        {
+            if (id_setRealReachListener_Lcom_dorridor_ngx_map_realreach_SKRealReachListener_ == IntPtr.Zero)
+                id_setRealReachListener_Lcom_dorridor_ngx_map_realreach_SKRealReachListener_ = JNIEnv.GetMethodID (class_ref, "setRealReachListener", "(Lcom/dorridor/ngx/map/realreach/SKRealReachListener;)V");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (listener);
+            if (GetType () == ThresholdType)
+                JNIEnv.CallVoidMethod (Handle, id_setRealReachListener_Lcom_dorridor_ngx_map_realreach_SKRealReachListener_, __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRealReachListener", "(Lcom/dorridor/ngx/map/realreach/SKRealReachListener;)V"), __args);
+        }
+
+        static Delegate cb_chooseConfig_Ljavax_microedition_khronos_egl_EGL10_Ljavax_microedition_khronos_egl_EGLDisplay_;
+        static Delegate GetChooseConfig_Ljavax_microedition_khronos_egl_EGL10_Ljavax_microedition_khronos_egl_EGLDisplay_Handler ()
+        {
+            if (cb_chooseConfig_Ljavax_microedition_khronos_egl_EGL10_Ljavax_microedition_khronos_egl_EGLDisplay_ == null)
+                cb_chooseConfig_Ljavax_microedition_khronos_egl_EGL10_Ljavax_microedition_khronos_egl_EGLDisplay_ = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr> (n_ChooseConfig_Ljavax_microedition_khronos_egl_EGL10_Ljavax_microedition_khronos_egl_EGLDisplay_));
+            return cb_chooseConfig_Ljavax_microedition_khronos_egl_EGL10_Ljavax_microedition_khronos_egl_EGLDisplay_;
+        }
+
+        static IntPtr n_ChooseConfig_Ljavax_microedition_khronos_egl_EGL10_Ljavax_microedition_khronos_egl_EGLDisplay_ (IntPtr jnienv, IntPtr native__this, IntPtr native_egl, IntPtr native_display)
+        {
+            SKMapSurfaceView view = Java.Lang.Object.GetObject<SKMapSurfaceView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var egl = Java.Lang.Object.GetObject<Javax.Microedition.Khronos.Egl.IEGL10> (native_egl, JniHandleOwnership.DoNotTransfer);
+            var display = Java.Lang.Object.GetObject<Javax.Microedition.Khronos.Egl.EGLDisplay> (native_display, JniHandleOwnership.DoNotTransfer);
+            return JNIEnv.ToLocalJniHandle (view.ChooseConfig (egl, display));
+        }
+
+        static IntPtr id_chooseConfig_Ljavax_microedition_khronos_egl_EGL10_Ljavax_microedition_khronos_egl_EGLDisplay_;
+        [Register ("chooseConfig", "(Ljavax/microedition/khronos/egl/EGL10;Ljavax/microedition/khronos/egl/EGLDisplay;)Ljavax/microedition/khronos/egl/EGLConfig;", "GetChooseConfig_Ljavax_microedition_khronos_egl_EGL10_Ljavax_microedition_khronos_egl_EGLDisplay_Handler")]
+        public virtual unsafe Javax.Microedition.Khronos.Egl.EGLConfig ChooseConfig (Javax.Microedition.Khronos.Egl.IEGL10 egl, Javax.Microedition.Khronos.Egl.EGLDisplay display)
+        {
+            if (id_chooseConfig_Ljavax_microedition_khronos_egl_EGL10_Ljavax_microedition_khronos_egl_EGLDisplay_ == IntPtr.Zero)
+                id_chooseConfig_Ljavax_microedition_khronos_egl_EGL10_Ljavax_microedition_khronos_egl_EGLDisplay_ = JNIEnv.GetMethodID (class_ref, "chooseConfig", "(Ljavax/microedition/khronos/egl/EGL10;Ljavax/microedition/khronos/egl/EGLDisplay;)Ljavax/microedition/khronos/egl/EGLConfig;");
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (egl);
+            __args [1] = new JValue (display);
+            IntPtr result = GetType () == ThresholdType
+                ? JNIEnv.CallObjectMethod (Handle, id_chooseConfig_Ljavax_microedition_khronos_egl_EGL10_Ljavax_microedition_khronos_egl_EGLDisplay_, __args)
+                : JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "chooseConfig", "(Ljavax/microedition/khronos/egl/EGL10;Ljavax/microedition/khronos/egl/EGLDisplay;)Ljavax/microedition/khronos/egl/EGLConfig;"), __args);
+            return Java.Lang.Object.GetObject<Javax.Microedition.Khronos.Egl.EGLConfig> (result, JniHandleOwnership.TransferLocalRef);
+        }
+
+        static Delegate cb_update_Ljava_util_Observable_Ljava_lang_Object_;
+        static Delegate GetUpdate_Ljava_util_Observable_Ljava_lang_Object_Handler ()
+        {
+            if (cb_update_Ljava_util_Observable_Ljava_lang_Object_ == null)
+                cb_update_Ljava_util_Observable_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr, IntPtr> (n_Update_Ljava_util_Observable_Ljava_lang_Object_));
+            return cb_update_Ljava_util_Observable_Ljava_lang_Object_;
+        }
+
+        static void n_Update_Ljava_util_Observable_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_observable, IntPtr native_data)
+        {
+            SKMapSurfaceView view = Java.Lang.Object.GetObject<SKMapSurfaceView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+            var observable = Java.Lang.Object.GetObject<Java.Util.Observable> (native_observable, JniHandleOwnership.DoNotTransfer);
+            view.Update (observable, Java.Lang.Object.GetObject<Java.Lang.Object> (native_data, JniHandleOwnership.DoNotTransfer));
+        }
+
+        static IntPtr id_update_Ljava_util_Observable_Ljava_lang_Object_;
+        [Register ("update", "(Ljava/util/Observable;Ljava/lang/Object;)V", "GetUpdate_Ljava_util_Observable_Ljava_lang_Object_Handler")]
+        public virtual unsafe void Update (Java.Util.Observable observable, Java.Lang.Object data)
+        {
+            if (id_update_Ljava_util_Observable_Ljava_lang_Object_ == IntPtr.Zero)
+                id_update_Ljava_util_Observable_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "update", "(Ljava/util/Observable;Ljava/lang/Object;)V");
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (observable);
+            __args [1] = new JValue (data);
+            if (GetType () == ThresholdType)
+                JNIEnv.CallVoidMethod (Handle, id_update_Ljava_util_Observable_Ljava_lang_Object_, __args);
+            else
+                JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "update", "(Ljava/util/Observable;Ljava/lang/Object;)V"), __args);
         }
     }
 }
