@@ -106,6 +106,7 @@ namespace Dorridor.Ngx.Map
 		}
 
 		static IntPtr id_getCenter;
+		static IntPtr id_setCenter_Lcom_dorridor_ngx_SKCoordinate_;
 		public unsafe virtual global::Dorridor.Ngx.SKCoordinate Center {
 			// The third argument names the handler method as a string. Renaming
 			// GetGetCenterHandler without changing it here breaks Java-to-.NET registration for
@@ -124,6 +125,20 @@ namespace Dorridor.Ngx.Map
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.SKCoordinate> (JNIEnv.CallObjectMethod  (Handle, id_getCenter), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.SKCoordinate> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCenter", "()Lcom/dorridor/ngx/SKCoordinate;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setCenter", "(Lcom/dorridor/ngx/SKCoordinate;)V", "GetSetCenter_Lcom_dorridor_ngx_SKCoordinate_Handler")]
+			set {
+				if (id_setCenter_Lcom_dorridor_ngx_SKCoordinate_ == IntPtr.Zero)
+					id_setCenter_Lcom_dorridor_ngx_SKCoordinate_ = JNIEnv.GetMethodID (class_ref, "setCenter", "(Lcom/dorridor/ngx/SKCoordinate;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCenter_Lcom_dorridor_ngx_SKCoordinate_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCenter", "(Lcom/dorridor/ngx/SKCoordinate;)V"), __args);
 				} finally {
 				}
 			}
@@ -167,6 +182,7 @@ namespace Dorridor.Ngx.Map
 		}
 
 		static IntPtr id_getZoomLevel;
+		static IntPtr id_setZoomLevel_F;
 		public unsafe virtual float ZoomLevel {
 			[global::Android.Runtime.RegisterAttribute ("getZoomLevel", "()F", "GetGetZoomLevelHandler")]
 			get {
@@ -178,6 +194,20 @@ namespace Dorridor.Ngx.Map
 						return JNIEnv.CallFloatMethod  (Handle, id_getZoomLevel);
 					else
 						return JNIEnv.CallNonvirtualFloatMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getZoomLevel", "()F"));
+				} finally {
+				}
+			}
+			[Register ("setZoomLevel", "(F)V", "GetSetZoomLevel_FHandler")]
+			set {
+				if (id_setZoomLevel_F == IntPtr.Zero)
+					id_setZoomLevel_F = JNIEnv.GetMethodID (class_ref, "setZoomLevel", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setZoomLevel_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setZoomLevel", "(F)V"), __args);
 				} finally {
 				}
 			}
@@ -384,6 +414,7 @@ namespace Dorridor.Ngx.Map
 		}
 
 		static IntPtr id_getCategory;
+		static IntPtr id_setCategory_Lcom_dorridor_ngx_SKCategories_SKPOICategory_;
 		public unsafe virtual global::Dorridor.Ngx.SKCategories.SKPOICategory Category {
 			[global::Android.Runtime.RegisterAttribute ("getCategory", "()Lcom/dorridor/ngx/SKCategories$SKPOICategory;", "GetGetCategoryHandler")]
 			get {
@@ -397,6 +428,20 @@ namespace Dorridor.Ngx.Map
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.SKCategories.SKPOICategory> (JNIEnv.CallObjectMethod  (Handle, id_getCategory), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.SKCategories.SKPOICategory> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCategory", "()Lcom/dorridor/ngx/SKCategories$SKPOICategory;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setCategory", "(Lcom/dorridor/ngx/SKCategories$SKPOICategory;)V", "GetSetCategory_Lcom_dorridor_ngx_SKCategories_SKPOICategory_Handler")]
+			set {
+				if (id_setCategory_Lcom_dorridor_ngx_SKCategories_SKPOICategory_ == IntPtr.Zero)
+					id_setCategory_Lcom_dorridor_ngx_SKCategories_SKPOICategory_ = JNIEnv.GetMethodID (class_ref, "setCategory", "(Lcom/dorridor/ngx/SKCategories$SKPOICategory;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCategory_Lcom_dorridor_ngx_SKCategories_SKPOICategory_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCategory", "(Lcom/dorridor/ngx/SKCategories$SKPOICategory;)V"), __args);
 				} finally {
 				}
 			}
@@ -437,6 +482,7 @@ namespace Dorridor.Ngx.Map
 		}
 
 		static IntPtr id_getLocation;
+		static IntPtr id_setLocation_Lcom_dorridor_ngx_SKCoordinate_;
 		public unsafe virtual global::Dorridor.Ngx.SKCoordinate Location {
 			[global::Android.Runtime.RegisterAttribute ("getLocation", "()Lcom/dorridor/ngx/SKCoordinate;", "GetGetLocationHandler")]
 			get {
@@ -450,6 +496,20 @@ namespace Dorridor.Ngx.Map
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.SKCoordinate> (JNIEnv.CallObjectMethod  (Handle, id_getLocation), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.SKCoordinate> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLocation", "()Lcom/dorridor/ngx/SKCoordinate;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setLocation", "(Lcom/dorridor/ngx/SKCoordinate;)V", "GetSetLocation_Lcom_dorridor_ngx_SKCoordinate_Handler")]
+			set {
+				if (id_setLocation_Lcom_dorridor_ngx_SKCoordinate_ == IntPtr.Zero)
+					id_setLocation_Lcom_dorridor_ngx_SKCoordinate_ = JNIEnv.GetMethodID (class_ref, "setLocation", "(Lcom/dorridor/ngx/SKCoordinate;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLocation_Lcom_dorridor_ngx_SKCoordinate_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocation", "(Lcom/dorridor/ngx/SKCoordinate;)V"), __args);
 				} finally {
 				}
 			}
@@ -491,6 +551,7 @@ namespace Dorridor.Ngx.Map
 		}
 
 		static IntPtr id_getPoiType;
+		static IntPtr id_setPoiType_Lcom_dorridor_ngx_map_SKMapCustomPOI_SKPoiType_;
 		public unsafe virtual global::Dorridor.Ngx.Map.SKMapCustomPOI.SKPoiType PoiType {
 			[global::Android.Runtime.RegisterAttribute ("getPoiType", "()Lcom/dorridor/ngx/map/SKMapCustomPOI$SKPoiType;", "GetGetPoiTypeHandler")]
 			get {
@@ -504,6 +565,20 @@ namespace Dorridor.Ngx.Map
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.Map.SKMapCustomPOI.SKPoiType> (JNIEnv.CallObjectMethod  (Handle, id_getPoiType), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.Map.SKMapCustomPOI.SKPoiType> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPoiType", "()Lcom/dorridor/ngx/map/SKMapCustomPOI$SKPoiType;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setPoiType", "(Lcom/dorridor/ngx/map/SKMapCustomPOI$SKPoiType;)V", "GetSetPoiType_Lcom_dorridor_ngx_map_SKMapCustomPOI_SKPoiType_Handler")]
+			set {
+				if (id_setPoiType_Lcom_dorridor_ngx_map_SKMapCustomPOI_SKPoiType_ == IntPtr.Zero)
+					id_setPoiType_Lcom_dorridor_ngx_map_SKMapCustomPOI_SKPoiType_ = JNIEnv.GetMethodID (class_ref, "setPoiType", "(Lcom/dorridor/ngx/map/SKMapCustomPOI$SKPoiType;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setPoiType_Lcom_dorridor_ngx_map_SKMapCustomPOI_SKPoiType_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPoiType", "(Lcom/dorridor/ngx/map/SKMapCustomPOI$SKPoiType;)V"), __args);
 				} finally {
 				}
 			}
@@ -546,6 +621,7 @@ namespace Dorridor.Ngx.Map
 		}
 
 		static IntPtr id_getUniqueID;
+		static IntPtr id_setUniqueID_I;
 		public unsafe virtual int UniqueID {
 			[global::Android.Runtime.RegisterAttribute ("getUniqueID", "()I", "GetGetUniqueIDHandler")]
 			get {
@@ -559,6 +635,20 @@ namespace Dorridor.Ngx.Map
 						return JNIEnv.CallIntMethod  (Handle, id_getUniqueID);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUniqueID", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setUniqueID", "(I)V", "GetSetUniqueID_IHandler")]
+			set {
+				if (id_setUniqueID_I == IntPtr.Zero)
+					id_setUniqueID_I = JNIEnv.GetMethodID (class_ref, "setUniqueID", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setUniqueID_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUniqueID", "(I)V"), __args);
 				} finally {
 				}
 			}

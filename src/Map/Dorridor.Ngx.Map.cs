@@ -4,6 +4,15 @@ using Java.Lang;
 using Exception = System.Exception;
 
 namespace Dorridor.Ngx.Map {
+	[Register ("com/dorridor/ngx/map/SKElevationListener", "", "Dorridor.Ngx.Map.ISKElevationListenerInvoker")]
+	public interface ISKElevationListener : global::Android.Runtime.IJavaObject, IDisposable {
+		[Register ("onFailedToRetrieveElevation", "(Lcom/dorridor/ngx/SKCoordinate;)V", "GetOnFailedToRetrieveElevation_Lcom_dorridor_ngx_SKCoordinate_Handler:Dorridor.Ngx.Map.ISKElevationListenerInvoker, Dorridor")]
+		void OnFailedToRetrieveElevation (global::Dorridor.Ngx.SKCoordinate position);
+
+		[Register ("onRetrievedElevation", "(Lcom/dorridor/ngx/SKCoordinate;F)V", "GetOnRetrievedElevation_Lcom_dorridor_ngx_SKCoordinate_FHandler:Dorridor.Ngx.Map.ISKElevationListenerInvoker, Dorridor")]
+		void OnRetrievedElevation (global::Dorridor.Ngx.SKCoordinate p0, float p1);
+	}
+
 	[global::Android.Runtime.Register ("com/dorridor/ngx/map/SKElevationListener", DoNotGenerateAcw=true)]
 	internal partial class ISKElevationListenerInvoker : global::Java.Lang.Object, global::Dorridor.Ngx.Map.ISKElevationListener {
 
@@ -77,6 +86,14 @@ namespace Dorridor.Ngx.Map {
 #pragma warning restore 0169
 
 		IntPtr id_onFailedToRetrieveElevation_Lcom_dorridor_ngx_SKCoordinate_;
+		public unsafe void OnFailedToRetrieveElevation (global::Dorridor.Ngx.SKCoordinate position)
+		{
+			if (id_onFailedToRetrieveElevation_Lcom_dorridor_ngx_SKCoordinate_ == IntPtr.Zero)
+				id_onFailedToRetrieveElevation_Lcom_dorridor_ngx_SKCoordinate_ = JNIEnv.GetMethodID (class_ref, "onFailedToRetrieveElevation", "(Lcom/dorridor/ngx/SKCoordinate;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (position);
+			JNIEnv.CallVoidMethod  (Handle, id_onFailedToRetrieveElevation_Lcom_dorridor_ngx_SKCoordinate_, __args);
+		}
 
 		static Delegate cb_onRetrievedElevation_Lcom_dorridor_ngx_SKCoordinate_F;
 #pragma warning disable 0169
@@ -100,6 +117,15 @@ namespace Dorridor.Ngx.Map {
 #pragma warning restore 0169
 
 		IntPtr id_onRetrievedElevation_Lcom_dorridor_ngx_SKCoordinate_F;
+		public unsafe void OnRetrievedElevation (global::Dorridor.Ngx.SKCoordinate p0, float p1)
+		{
+			if (id_onRetrievedElevation_Lcom_dorridor_ngx_SKCoordinate_F == IntPtr.Zero)
+				id_onRetrievedElevation_Lcom_dorridor_ngx_SKCoordinate_F = JNIEnv.GetMethodID (class_ref, "onRetrievedElevation", "(Lcom/dorridor/ngx/SKCoordinate;F)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod  (Handle, id_onRetrievedElevation_Lcom_dorridor_ngx_SKCoordinate_F, __args);
+		}
 	}
 
 	public class FailedToRetrieveElevationEventArgs : global::System.EventArgs {

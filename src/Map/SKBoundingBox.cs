@@ -114,6 +114,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setBottomRightLatitude", "(D)V", "GetSetBottomRightLatitude_DHandler")]
+			set {
+				if (id_setBottomRightLatitude_D == IntPtr.Zero)
+					id_setBottomRightLatitude_D = JNIEnv.GetMethodID (class_ref, "setBottomRightLatitude", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBottomRightLatitude_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBottomRightLatitude", "(D)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getBottomRightLongitude;
@@ -164,6 +178,20 @@ namespace Dorridor.Ngx.Map {
 						return JNIEnv.CallDoubleMethod  (Handle, id_getBottomRightLongitude);
 					else
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBottomRightLongitude", "()D"));
+				} finally {
+				}
+			}
+			[Register ("setBottomRightLongitude", "(D)V", "GetSetBottomRightLongitude_DHandler")]
+			set {
+				if (id_setBottomRightLongitude_D == IntPtr.Zero)
+					id_setBottomRightLongitude_D = JNIEnv.GetMethodID (class_ref, "setBottomRightLongitude", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBottomRightLongitude_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBottomRightLongitude", "(D)V"), __args);
 				} finally {
 				}
 			}
@@ -220,6 +248,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setTopLeftLatitude", "(D)V", "GetSetTopLeftLatitude_DHandler")]
+			set {
+				if (id_setTopLeftLatitude_D == IntPtr.Zero)
+					id_setTopLeftLatitude_D = JNIEnv.GetMethodID (class_ref, "setTopLeftLatitude", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTopLeftLatitude_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTopLeftLatitude", "(D)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getTopLeftLongitude;
@@ -270,6 +312,20 @@ namespace Dorridor.Ngx.Map {
 						return JNIEnv.CallDoubleMethod  (Handle, id_getTopLeftLongitude);
 					else
 						return JNIEnv.CallNonvirtualDoubleMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTopLeftLongitude", "()D"));
+				} finally {
+				}
+			}
+			[Register ("setTopLeftLongitude", "(D)V", "GetSetTopLeftLongitude_DHandler")]
+			set {
+				if (id_setTopLeftLongitude_D == IntPtr.Zero)
+					id_setTopLeftLongitude_D = JNIEnv.GetMethodID (class_ref, "setTopLeftLongitude", "(D)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTopLeftLongitude_D, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTopLeftLongitude", "(D)V"), __args);
 				} finally {
 				}
 			}

@@ -135,6 +135,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setCircleCenter", "(Lcom/dorridor/ngx/SKCoordinate;)V", "GetSetCircleCenter_Lcom_dorridor_ngx_SKCoordinate_Handler")]
+			set {
+				if (id_setCircleCenter_Lcom_dorridor_ngx_SKCoordinate_ == IntPtr.Zero)
+					id_setCircleCenter_Lcom_dorridor_ngx_SKCoordinate_ = JNIEnv.GetMethodID (class_ref, "setCircleCenter", "(Lcom/dorridor/ngx/SKCoordinate;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCircleCenter_Lcom_dorridor_ngx_SKCoordinate_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCircleCenter", "(Lcom/dorridor/ngx/SKCoordinate;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getIdentifier;
@@ -184,6 +198,20 @@ namespace Dorridor.Ngx.Map {
 						return JNIEnv.CallIntMethod (Handle,  id_getIdentifier);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIdentifier", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setIdentifier", "(I)V", "GetSetIdentifier_IHandler")]
+			set {
+				if (id_setIdentifier_I == IntPtr.Zero)
+					id_setIdentifier_I = JNIEnv.GetMethodID (class_ref, "setIdentifier", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setIdentifier_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIdentifier", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -272,6 +300,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setMaskedObjectScale", "(F)V", "GetSetMaskedObjectScale_FHandler")]
+			set {
+				if (id_setMaskedObjectScale_F == IntPtr.Zero)
+					id_setMaskedObjectScale_F = JNIEnv.GetMethodID (class_ref, "setMaskedObjectScale", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMaskedObjectScale_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaskedObjectScale", "(F)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getNumberOfPoints;
@@ -319,6 +361,20 @@ namespace Dorridor.Ngx.Map {
 						return JNIEnv.CallIntMethod (Handle,  id_getNumberOfPoints);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNumberOfPoints", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setNumberOfPoints", "(I)V", "GetSetNumberOfPoints_IHandler")]
+			set {
+				if (id_setNumberOfPoints_I == IntPtr.Zero)
+					id_setNumberOfPoints_I = JNIEnv.GetMethodID (class_ref, "setNumberOfPoints", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setNumberOfPoints_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNumberOfPoints", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -372,6 +428,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setOutlineDottedPixelsSkip", "(I)V", "GetSetOutlineDottedPixelsSkip_IHandler")]
+			set {
+				if (id_setOutlineDottedPixelsSkip_I == IntPtr.Zero)
+					id_setOutlineDottedPixelsSkip_I = JNIEnv.GetMethodID (class_ref, "setOutlineDottedPixelsSkip", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOutlineDottedPixelsSkip_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOutlineDottedPixelsSkip", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getOutlineDottedPixelsSolid;
@@ -419,6 +489,20 @@ namespace Dorridor.Ngx.Map {
 						return JNIEnv.CallIntMethod (Handle,  id_getOutlineDottedPixelsSolid);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOutlineDottedPixelsSolid", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setOutlineDottedPixelsSolid", "(I)V", "GetSetOutlineDottedPixelsSolid_IHandler")]
+			set {
+				if (id_setOutlineDottedPixelsSolid_I == IntPtr.Zero)
+					id_setOutlineDottedPixelsSolid_I = JNIEnv.GetMethodID (class_ref, "setOutlineDottedPixelsSolid", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOutlineDottedPixelsSolid_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOutlineDottedPixelsSolid", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -472,6 +556,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setOutlineSize", "(I)V", "GetSetOutlineSize_IHandler")]
+			set {
+				if (id_setOutlineSize_I == IntPtr.Zero)
+					id_setOutlineSize_I = JNIEnv.GetMethodID (class_ref, "setOutlineSize", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOutlineSize_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOutlineSize", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getRadius;
@@ -521,6 +619,20 @@ namespace Dorridor.Ngx.Map {
 						return JNIEnv.CallFloatMethod (Handle,  id_getRadius);
 					else
 						return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRadius", "()F"));
+				} finally {
+				}
+			}
+			[Register ("setRadius", "(F)V", "GetSetRadius_FHandler")]
+			set {
+				if (id_setRadius_F == IntPtr.Zero)
+					id_setRadius_F = JNIEnv.GetMethodID (class_ref, "setRadius", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setRadius_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRadius", "(F)V"), __args);
 				} finally {
 				}
 			}
@@ -637,6 +749,40 @@ namespace Dorridor.Ngx.Map {
 #pragma warning restore 0169
 
 		static IntPtr id_setColor_arrayF;
+		[Register ("setColor", "([F)V", "GetSetColor_arrayFHandler")]
+		public virtual void SetColor (float[] color)
+		{
+			if (id_setColor_arrayF == IntPtr.Zero)
+				id_setColor_arrayF = JNIEnv.GetMethodID (class_ref, "setColor", "([F)V");
+			IntPtr native_color = JNIEnv.NewArray (color);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_color);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setColor_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColor", "([F)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_color);
+			}
+		}
 		static IntPtr id_setOutlineColor_arrayF;
+		[Register ("setOutlineColor", "([F)V", "GetSetOutlineColor_arrayFHandler")]
+		public virtual void SetOutlineColor (float[] outlineColor)
+		{
+			if (id_setOutlineColor_arrayF == IntPtr.Zero)
+				id_setOutlineColor_arrayF = JNIEnv.GetMethodID (class_ref, "setOutlineColor", "([F)V");
+			IntPtr native_outlineColor = JNIEnv.NewArray (outlineColor);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_outlineColor);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOutlineColor_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOutlineColor", "([F)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_outlineColor);
+			}
+		}
 	}
 }

@@ -152,6 +152,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setBackupTranslit", "(Z)V", "GetSetBackupTranslit_ZHandler")]
+			set {
+				if (id_setBackupTranslit_Z == IntPtr.Zero)
+					id_setBackupTranslit_Z = JNIEnv.GetMethodID (class_ref, "setBackupTranslit", "(Z)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setBackupTranslit_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackupTranslit", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_getFallbackLanguage;
@@ -209,6 +223,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setFallbackLanguage", "(Lcom/dorridor/ngx/SKMaps$SKLanguage;)V", "GetSetFallbackLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_Handler")]
+			set {
+				if (id_setFallbackLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_ == IntPtr.Zero)
+					id_setFallbackLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_ = JNIEnv.GetMethodID (class_ref, "setFallbackLanguage", "(Lcom/dorridor/ngx/SKMaps$SKLanguage;)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setFallbackLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFallbackLanguage", "(Lcom/dorridor/ngx/SKMaps$SKLanguage;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 
@@ -260,6 +288,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setFirstLabelOption", "(Lcom/dorridor/ngx/map/SKMapInternationalizationSettings$SKMapInternationalizationOption;)V", "GetSetFirstLabelOption_Lcom_dorridor_ngx_map_SKMapInternationalizationSettings_SKMapInternationalizationOption_Handler")]
+			set {
+				if (id_setFirstLabelOption_Lcom_dorridor_ngx_map_SKMapInternationalizationSettings_SKMapInternationalizationOption_ == IntPtr.Zero)
+					id_setFirstLabelOption_Lcom_dorridor_ngx_map_SKMapInternationalizationSettings_SKMapInternationalizationOption_ = JNIEnv.GetMethodID (class_ref, "setFirstLabelOption", "(Lcom/dorridor/ngx/map/SKMapInternationalizationSettings$SKMapInternationalizationOption;)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setFirstLabelOption_Lcom_dorridor_ngx_map_SKMapInternationalizationSettings_SKMapInternationalizationOption_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFirstLabelOption", "(Lcom/dorridor/ngx/map/SKMapInternationalizationSettings$SKMapInternationalizationOption;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_getPrimaryLanguage;
@@ -307,6 +349,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setPrimaryLanguage", "(Lcom/dorridor/ngx/SKMaps$SKLanguage;)V", "GetSetPrimaryLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_Handler")]
+			set {
+				if (id_setPrimaryLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_ == IntPtr.Zero)
+					id_setPrimaryLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_ = JNIEnv.GetMethodID (class_ref, "setPrimaryLanguage", "(Lcom/dorridor/ngx/SKMaps$SKLanguage;)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setPrimaryLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPrimaryLanguage", "(Lcom/dorridor/ngx/SKMaps$SKLanguage;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_getSecondLabelOption;
@@ -351,6 +407,20 @@ namespace Dorridor.Ngx.Map {
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.Map.SKMapInternationalizationSettings.SKMapInternationalizationOption> (JNIEnv.CallObjectMethod  (Handle, id_getSecondLabelOption), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.Map.SKMapInternationalizationSettings.SKMapInternationalizationOption> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSecondLabelOption", "()Lcom/dorridor/ngx/map/SKMapInternationalizationSettings$SKMapInternationalizationOption;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setSecondLabelOption", "(Lcom/dorridor/ngx/map/SKMapInternationalizationSettings$SKMapInternationalizationOption;)V", "GetSetSecondLabelOption_Lcom_dorridor_ngx_map_SKMapInternationalizationSettings_SKMapInternationalizationOption_Handler")]
+			set {
+				if (id_setSecondLabelOption_Lcom_dorridor_ngx_map_SKMapInternationalizationSettings_SKMapInternationalizationOption_ == IntPtr.Zero)
+					id_setSecondLabelOption_Lcom_dorridor_ngx_map_SKMapInternationalizationSettings_SKMapInternationalizationOption_ = JNIEnv.GetMethodID (class_ref, "setSecondLabelOption", "(Lcom/dorridor/ngx/map/SKMapInternationalizationSettings$SKMapInternationalizationOption;)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setSecondLabelOption_Lcom_dorridor_ngx_map_SKMapInternationalizationSettings_SKMapInternationalizationOption_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSecondLabelOption", "(Lcom/dorridor/ngx/map/SKMapInternationalizationSettings$SKMapInternationalizationOption;)V"), __args);
 				} finally {
 				}
 			}
@@ -405,6 +475,20 @@ namespace Dorridor.Ngx.Map {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isShowBothLabels);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isShowBothLabels", "()Z"));
+				} finally {
+				}
+			}
+			[Register ("setShowBothLabels", "(Z)V", "GetSetShowBothLabels_ZHandler")]
+			set {
+				if (id_setShowBothLabels_Z == IntPtr.Zero)
+					id_setShowBothLabels_Z = JNIEnv.GetMethodID (class_ref, "setShowBothLabels", "(Z)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setShowBothLabels_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShowBothLabels", "(Z)V"), __args);
 				} finally {
 				}
 			}

@@ -117,6 +117,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setDisplayPixelDensity", "(Lcom/dorridor/ngx/map/SKMapViewStyle$SKDisplayDensity;)V", "GetSetDisplayPixelDensity_Lcom_dorridor_ngx_map_SKMapViewStyle_SKDisplayDensity_Handler")]
+			set {
+				if (id_setDisplayPixelDensity_Lcom_dorridor_ngx_map_SKMapViewStyle_SKDisplayDensity_ == IntPtr.Zero)
+					id_setDisplayPixelDensity_Lcom_dorridor_ngx_map_SKMapViewStyle_SKDisplayDensity_ = JNIEnv.GetMethodID (class_ref, "setDisplayPixelDensity", "(Lcom/dorridor/ngx/map/SKMapViewStyle$SKDisplayDensity;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setDisplayPixelDensity_Lcom_dorridor_ngx_map_SKMapViewStyle_SKDisplayDensity_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayPixelDensity", "(Lcom/dorridor/ngx/map/SKMapViewStyle$SKDisplayDensity;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.map']/class[@name='SKMapViewStyle']/method[@name='getResourceFolderPath' and count(parameter)=0]"
@@ -180,6 +194,22 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setResourceFolderPath", "(Ljava/lang/String;)V", "GetSetResourceFolderPath_Ljava_lang_String_Handler")]
+			set {
+				if (id_setResourceFolderPath_Ljava_lang_String_ == IntPtr.Zero)
+					id_setResourceFolderPath_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setResourceFolderPath", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setResourceFolderPath_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setResourceFolderPath", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.map']/class[@name='SKMapViewStyle']/method[@name='getStyleDetail' and count(parameter)=0]"
@@ -240,6 +270,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setStyleDetail", "(Lcom/dorridor/ngx/map/SKMapViewStyle$SKMapStyleDetail;)V", "GetSetStyleDetail_Lcom_dorridor_ngx_map_SKMapViewStyle_SKMapStyleDetail_Handler")]
+			set {
+				if (id_setStyleDetail_Lcom_dorridor_ngx_map_SKMapViewStyle_SKMapStyleDetail_ == IntPtr.Zero)
+					id_setStyleDetail_Lcom_dorridor_ngx_map_SKMapViewStyle_SKMapStyleDetail_ = JNIEnv.GetMethodID (class_ref, "setStyleDetail", "(Lcom/dorridor/ngx/map/SKMapViewStyle$SKMapStyleDetail;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setStyleDetail_Lcom_dorridor_ngx_map_SKMapViewStyle_SKMapStyleDetail_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStyleDetail", "(Lcom/dorridor/ngx/map/SKMapViewStyle$SKMapStyleDetail;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.map']/class[@name='SKMapViewStyle']/method[@name='getStyleFileName' and count(parameter)=0]"
@@ -297,6 +341,22 @@ namespace Dorridor.Ngx.Map {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStyleFileName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setStyleFileName", "(Ljava/lang/String;)V", "GetSetStyleFileName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setStyleFileName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setStyleFileName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStyleFileName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setStyleFileName_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStyleFileName", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

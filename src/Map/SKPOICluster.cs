@@ -29,8 +29,57 @@ namespace Dorridor.Ngx.Map
         static IntPtr id_ctor;
         static IntPtr id_ctor_Ljava_util_List_Ljava_util_List_Z;
         static IntPtr id_setCustomPOICluster_Z;
+        [Register ("setCustomPOICluster", "(Z)V", "GetSetCustomPOICluster_ZHandler")]
+        public virtual void SetCustomPOICluster (bool customPOICluster)
+        {
+        	if (id_setCustomPOICluster_Z == IntPtr.Zero)
+        		id_setCustomPOICluster_Z = JNIEnv.GetMethodID (class_ref, "setCustomPOICluster", "(Z)V");
+        	try {
+        		JValue[] __args = new JValue [1];
+        		__args [0] = new JValue (customPOICluster);
+        		if (GetType () == ThresholdType)
+        			JNIEnv.CallVoidMethod  (Handle, id_setCustomPOICluster_Z, __args);
+        		else
+        			JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomPOICluster", "(Z)V"), __args);
+        	} finally {
+        	}
+        }
         static IntPtr id_setCustomPOIsList_Ljava_util_List_;
+        [Register ("setCustomPOIsList", "(Ljava/util/List;)V", "GetSetCustomPOIsList_Ljava_util_List_Handler")]
+        public virtual void SetCustomPOIsList (global::System.Collections.Generic.IList<global::Java.Lang.Integer> customPOIsList)
+        {
+        	if (id_setCustomPOIsList_Ljava_util_List_ == IntPtr.Zero)
+        		id_setCustomPOIsList_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setCustomPOIsList", "(Ljava/util/List;)V");
+        	IntPtr native_customPOIsList = global::Android.Runtime.JavaList<global::Java.Lang.Integer>.ToLocalJniHandle (customPOIsList);
+        	try {
+        		JValue[] __args = new JValue [1];
+        		__args [0] = new JValue (native_customPOIsList);
+        		if (GetType () == ThresholdType)
+        			JNIEnv.CallVoidMethod  (Handle, id_setCustomPOIsList_Ljava_util_List_, __args);
+        		else
+        			JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomPOIsList", "(Ljava/util/List;)V"), __args);
+        	} finally {
+        		JNIEnv.DeleteLocalRef (native_customPOIsList);
+        	}
+        }
         static IntPtr id_setMapPOIsList_Ljava_util_List_;
+        [Register ("setMapPOIsList", "(Ljava/util/List;)V", "GetSetMapPOIsList_Ljava_util_List_Handler")]
+        public virtual void SetMapPOIsList (global::System.Collections.Generic.IList<global::Dorridor.Ngx.Map.SKMapPOI> mapPOIsList)
+        {
+        	if (id_setMapPOIsList_Ljava_util_List_ == IntPtr.Zero)
+        		id_setMapPOIsList_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setMapPOIsList", "(Ljava/util/List;)V");
+        	IntPtr native_mapPOIsList = global::Android.Runtime.JavaList<global::Dorridor.Ngx.Map.SKMapPOI>.ToLocalJniHandle (mapPOIsList);
+        	try {
+        		JValue[] __args = new JValue [1];
+        		__args [0] = new JValue (native_mapPOIsList);
+        		if (GetType () == ThresholdType)
+        			JNIEnv.CallVoidMethod  (Handle, id_setMapPOIsList_Ljava_util_List_, __args);
+        		else
+        			JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMapPOIsList", "(Ljava/util/List;)V"), __args);
+        	} finally {
+        		JNIEnv.DeleteLocalRef (native_mapPOIsList);
+        	}
+        }
 
         /// <summary>
         /// The runtime uses this to wrap a Java object that already exists. The transfer value says

@@ -150,6 +150,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setIdentifier", "(I)V", "GetSetIdentifier_IHandler")]
+			set {
+				if (id_setIdentifier_I == IntPtr.Zero)
+					id_setIdentifier_I = JNIEnv.GetMethodID (class_ref, "setIdentifier", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setIdentifier_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIdentifier", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isWithMask;
@@ -236,6 +250,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setMaskedObjectScale", "(F)V", "GetSetMaskedObjectScale_FHandler")]
+			set {
+				if (id_setMaskedObjectScale_F == IntPtr.Zero)
+					id_setMaskedObjectScale_F = JNIEnv.GetMethodID (class_ref, "setMaskedObjectScale", "(F)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMaskedObjectScale_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaskedObjectScale", "(F)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getNodes;
@@ -296,6 +324,22 @@ namespace Dorridor.Ngx.Map {
 				}
 			}
 
+			[Register ("setNodes", "(Ljava/util/List;)V", "GetSetNodes_Ljava_util_List_Handler")]
+			set {
+				if (id_setNodes_Ljava_util_List_ == IntPtr.Zero)
+					id_setNodes_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setNodes", "(Ljava/util/List;)V");
+				IntPtr native_value = global::Android.Runtime.JavaList<global::Dorridor.Ngx.SKCoordinate>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setNodes_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNodes", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getOutlineDottedPixelsSkip;
@@ -344,6 +388,20 @@ namespace Dorridor.Ngx.Map {
 						return JNIEnv.CallIntMethod (Handle, id_getOutlineDottedPixelsSkip);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOutlineDottedPixelsSkip", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setOutlineDottedPixelsSkip", "(I)V", "GetSetOutlineDottedPixelsSkip_IHandler")]
+			set {
+				if (id_setOutlineDottedPixelsSkip_I == IntPtr.Zero)
+					id_setOutlineDottedPixelsSkip_I = JNIEnv.GetMethodID (class_ref, "setOutlineDottedPixelsSkip", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOutlineDottedPixelsSkip_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOutlineDottedPixelsSkip", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -398,6 +456,20 @@ namespace Dorridor.Ngx.Map {
 				} finally {
 				}
 			}
+			[Register ("setOutlineDottedPixelsSolid", "(I)V", "GetSetOutlineDottedPixelsSolid_IHandler")]
+			set {
+				if (id_setOutlineDottedPixelsSolid_I == IntPtr.Zero)
+					id_setOutlineDottedPixelsSolid_I = JNIEnv.GetMethodID (class_ref, "setOutlineDottedPixelsSolid", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOutlineDottedPixelsSolid_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOutlineDottedPixelsSolid", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getOutlineSize;
@@ -446,6 +518,20 @@ namespace Dorridor.Ngx.Map {
 						return JNIEnv.CallIntMethod (Handle, id_getOutlineSize);
 					else
 						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOutlineSize", "()I"));
+				} finally {
+				}
+			}
+			[Register ("setOutlineSize", "(I)V", "GetSetOutlineSize_IHandler")]
+			set {
+				if (id_setOutlineSize_I == IntPtr.Zero)
+					id_setOutlineSize_I = JNIEnv.GetMethodID (class_ref, "setOutlineSize", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setOutlineSize_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOutlineSize", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -564,7 +650,41 @@ namespace Dorridor.Ngx.Map {
 		}
 
 		static IntPtr id_setColor_arrayF;
+		[Register ("setColor", "([F)V", "GetSetColor_arrayFHandler")]
+		public virtual void SetColor (float[] color)
+		{
+			if (id_setColor_arrayF == IntPtr.Zero)
+				id_setColor_arrayF = JNIEnv.GetMethodID (class_ref, "setColor", "([F)V");
+			IntPtr native_color = JNIEnv.NewArray (color);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_color);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setColor_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColor", "([F)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_color);
+			}
+		}
 		static IntPtr id_setOutlineColor_arrayF;
+		[Register ("setOutlineColor", "([F)V", "GetSetOutlineColor_arrayFHandler")]
+		public virtual void SetOutlineColor (float[] outlineColor)
+		{
+			if (id_setOutlineColor_arrayF == IntPtr.Zero)
+				id_setOutlineColor_arrayF = JNIEnv.GetMethodID (class_ref, "setOutlineColor", "([F)V");
+			IntPtr native_outlineColor = JNIEnv.NewArray (outlineColor);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_outlineColor);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setOutlineColor_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOutlineColor", "([F)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_outlineColor);
+			}
+		}
 
 	}
 }

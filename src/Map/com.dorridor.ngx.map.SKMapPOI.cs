@@ -124,6 +124,20 @@ namespace Dorridor.Ngx.Map
 				} finally {
 				}
 			}
+			[Register ("setCategory", "(Lcom/dorridor/ngx/SKCategories$SKPOICategory;)V", "GetSetCategory_Lcom_dorridor_ngx_SKCategories_SKPOICategory_Handler")]
+			set {
+				if (id_setCategory_Lcom_dorridor_ngx_SKCategories_SKPOICategory_ == IntPtr.Zero)
+					id_setCategory_Lcom_dorridor_ngx_SKCategories_SKPOICategory_ = JNIEnv.GetMethodID (class_ref, "setCategory", "(Lcom/dorridor/ngx/SKCategories$SKPOICategory;)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setCategory_Lcom_dorridor_ngx_SKCategories_SKPOICategory_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCategory", "(Lcom/dorridor/ngx/SKCategories$SKPOICategory;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetLocationHandler ()
@@ -168,6 +182,20 @@ namespace Dorridor.Ngx.Map
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.SKCoordinate> (JNIEnv.CallObjectMethod (Handle, id_getLocation), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.SKCoordinate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLocation", "()Lcom/dorridor/ngx/SKCoordinate;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setLocation", "(Lcom/dorridor/ngx/SKCoordinate;)V", "GetSetLocation_Lcom_dorridor_ngx_SKCoordinate_Handler")]
+			set {
+				if (id_setLocation_Lcom_dorridor_ngx_SKCoordinate_ == IntPtr.Zero)
+					id_setLocation_Lcom_dorridor_ngx_SKCoordinate_ = JNIEnv.GetMethodID (class_ref, "setLocation", "(Lcom/dorridor/ngx/SKCoordinate;)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLocation_Lcom_dorridor_ngx_SKCoordinate_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocation", "(Lcom/dorridor/ngx/SKCoordinate;)V"), __args);
 				} finally {
 				}
 			}
@@ -222,6 +250,22 @@ namespace Dorridor.Ngx.Map
 				} finally {
 				}
 			}
+			[Register ("setName", "(Ljava/lang/String;)V", "GetSetName_Ljava_lang_String_Handler")]
+			set {
+				if (id_setName_Ljava_lang_String_ == IntPtr.Zero)
+					id_setName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setName", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setName_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setName", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate GetGetParentsListHandler ()
@@ -273,6 +317,22 @@ namespace Dorridor.Ngx.Map
 					else
 						return JavaList<global::Dorridor.Ngx.Search.SKSearchResultParent>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getParentsList", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setParentsList", "(Ljava/util/List;)V", "GetSetParentsList_Ljava_util_List_Handler")]
+			set {
+				if (id_setParentsList_Ljava_util_List_ == IntPtr.Zero)
+					id_setParentsList_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setParentsList", "(Ljava/util/List;)V");
+				IntPtr native_value = global::Android.Runtime.JavaList<global::Dorridor.Ngx.Search.SKSearchResultParent>.ToLocalJniHandle (value);
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setParentsList_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setParentsList", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

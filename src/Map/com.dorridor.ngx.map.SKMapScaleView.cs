@@ -15,18 +15,137 @@ namespace Dorridor.Ngx.Map
 		static IntPtr id_onDraw_Landroid_graphics_Canvas_;
 		static Delegate cb_setBorderColor_I;
 		static IntPtr id_setBorderColor_I;
+		[Register ("setBorderColor", "(I)V", "GetSetBorderColor_IHandler")]
+		public virtual void SetBorderColor (int borderColor)
+		{
+			if (id_setBorderColor_I == IntPtr.Zero)
+				id_setBorderColor_I = JNIEnv.GetMethodID (class_ref, "setBorderColor", "(I)V");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (borderColor);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setBorderColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBorderColor", "(I)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setDarkerColor_I;
 		static IntPtr id_setDarkerColor_I;
+		[Register ("setDarkerColor", "(I)V", "GetSetDarkerColor_IHandler")]
+		public virtual void SetDarkerColor (int darkerColor)
+		{
+			if (id_setDarkerColor_I == IntPtr.Zero)
+				id_setDarkerColor_I = JNIEnv.GetMethodID (class_ref, "setDarkerColor", "(I)V");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (darkerColor);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setDarkerColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDarkerColor", "(I)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setDistanceUnit_Lcom_dorridor_ngx_SKMaps_SKDistanceUnitType_;
 		static IntPtr id_setDistanceUnit_Lcom_dorridor_ngx_SKMaps_SKDistanceUnitType_;
+		[Register ("setDistanceUnit", "(Lcom/dorridor/ngx/SKMaps$SKDistanceUnitType;)V", "GetSetDistanceUnit_Lcom_dorridor_ngx_SKMaps_SKDistanceUnitType_Handler")]
+		public virtual void SetDistanceUnit (global::Dorridor.Ngx.SKMaps.SKDistanceUnitType distanceUnit)
+		{
+			if (id_setDistanceUnit_Lcom_dorridor_ngx_SKMaps_SKDistanceUnitType_ == IntPtr.Zero)
+				id_setDistanceUnit_Lcom_dorridor_ngx_SKMaps_SKDistanceUnitType_ = JNIEnv.GetMethodID (class_ref, "setDistanceUnit", "(Lcom/dorridor/ngx/SKMaps$SKDistanceUnitType;)V");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (distanceUnit);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setDistanceUnit_Lcom_dorridor_ngx_SKMaps_SKDistanceUnitType_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDistanceUnit", "(Lcom/dorridor/ngx/SKMaps$SKDistanceUnitType;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setDistanceUnitLabels_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 		static IntPtr id_setDistanceUnitLabels_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("setDistanceUnitLabels", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetSetDistanceUnitLabels_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual void SetDistanceUnitLabels (string p0, string p1, string p2, string p3, string p4)
+		{
+			if (id_setDistanceUnitLabels_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setDistanceUnitLabels_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setDistanceUnitLabels", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			try {
+				JValue[] __args = new JValue [5];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setDistanceUnitLabels_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDistanceUnitLabels", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+		}
 		static Delegate cb_setFadeOutEnabled_Z;
 		static IntPtr id_setFadeOutEnabled_Z;
+		[Register ("setFadeOutEnabled", "(Z)V", "GetSetFadeOutEnabled_ZHandler")]
+		public virtual void SetFadeOutEnabled (bool fadeOutEnabled)
+		{
+			if (id_setFadeOutEnabled_Z == IntPtr.Zero)
+				id_setFadeOutEnabled_Z = JNIEnv.GetMethodID (class_ref, "setFadeOutEnabled", "(Z)V");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (fadeOutEnabled);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setFadeOutEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFadeOutEnabled", "(Z)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setLighterColor_I;
 		static IntPtr id_setLighterColor_I;
+		[Register ("setLighterColor", "(I)V", "GetSetLighterColor_IHandler")]
+		public virtual void SetLighterColor (int lighterColor)
+		{
+			if (id_setLighterColor_I == IntPtr.Zero)
+				id_setLighterColor_I = JNIEnv.GetMethodID (class_ref, "setLighterColor", "(I)V");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (lighterColor);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setLighterColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLighterColor", "(I)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_setTextColor_I;
 		static IntPtr id_setTextColor_I;
+		[Register ("setTextColor", "(I)V", "GetSetTextColor_IHandler")]
+		public virtual void SetTextColor (int textColor)
+		{
+			if (id_setTextColor_I == IntPtr.Zero)
+				id_setTextColor_I = JNIEnv.GetMethodID (class_ref, "setTextColor", "(I)V");
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (textColor);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setTextColor_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextColor", "(I)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_showScaleBar;
 		static IntPtr id_showScaleBar;
 		internal static new IntPtr java_class_handle;

@@ -46,6 +46,23 @@ namespace Dorridor.Ngx.Map.RealReach
 		static IntPtr id_getConsumption;
 		static Delegate cb_setConsumption_arrayF;
 		static IntPtr id_setConsumption_arrayF;
+		[Register ("setConsumption", "([F)V", "GetSetConsumption_arrayFHandler")]
+		public virtual void SetConsumption (float[] consumption)
+		{
+			if (id_setConsumption_arrayF == IntPtr.Zero)
+				id_setConsumption_arrayF = JNIEnv.GetMethodID (class_ref, "setConsumption", "([F)V");
+			IntPtr native_consumption = JNIEnv.NewArray (consumption);
+			try {
+				JValue[] __args = new JValue [1];
+				__args [0] = new JValue (native_consumption);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setConsumption_arrayF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConsumption", "([F)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_consumption);
+			}
+		}
 
 		/// <summary>
 		/// The runtime uses this constructor to wrap an existing Java object. The transfer argument
@@ -149,6 +166,20 @@ namespace Dorridor.Ngx.Map.RealReach
 				// On this path the method ID is looked up on every call and never cached.
 				return global::Java.Lang.Object.GetObject<SKRouteSettings.SKRouteConnectionMode> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getConnectionMode", "()Lcom/dorridor/ngx/routing/SKRouteSettings$SKRouteConnectionMode;")), JniHandleOwnership.TransferLocalRef);
 			}
+			[Register ("setConnectionMode", "(Lcom/dorridor/ngx/routing/SKRouteSettings$SKRouteConnectionMode;)V", "GetSetConnectionMode_Lcom_dorridor_ngx_routing_SKRouteSettings_SKRouteConnectionMode_Handler")]
+			set {
+				if (id_setConnectionMode_Lcom_dorridor_ngx_routing_SKRouteSettings_SKRouteConnectionMode_ == IntPtr.Zero)
+					id_setConnectionMode_Lcom_dorridor_ngx_routing_SKRouteSettings_SKRouteConnectionMode_ = JNIEnv.GetMethodID (class_ref, "setConnectionMode", "(Lcom/dorridor/ngx/routing/SKRouteSettings$SKRouteConnectionMode;)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setConnectionMode_Lcom_dorridor_ngx_routing_SKRouteSettings_SKRouteConnectionMode_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConnectionMode", "(Lcom/dorridor/ngx/routing/SKRouteSettings$SKRouteConnectionMode;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetLocationHandler ()
@@ -187,6 +218,20 @@ namespace Dorridor.Ngx.Map.RealReach
 					return global::Java.Lang.Object.GetObject<SKCoordinate> (JNIEnv.CallObjectMethod (Handle, id_getLocation), JniHandleOwnership.TransferLocalRef);
 				return global::Java.Lang.Object.GetObject<SKCoordinate> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLocation", "()Lcom/dorridor/ngx/SKCoordinate;")), JniHandleOwnership.TransferLocalRef);
 			}
+			[Register ("setLocation", "(Lcom/dorridor/ngx/SKCoordinate;)V", "GetSetLocation_Lcom_dorridor_ngx_SKCoordinate_Handler")]
+			set {
+				if (id_setLocation_Lcom_dorridor_ngx_SKCoordinate_ == IntPtr.Zero)
+					id_setLocation_Lcom_dorridor_ngx_SKCoordinate_ = JNIEnv.GetMethodID (class_ref, "setLocation", "(Lcom/dorridor/ngx/SKCoordinate;)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setLocation_Lcom_dorridor_ngx_SKCoordinate_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocation", "(Lcom/dorridor/ngx/SKCoordinate;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetMeasurementUnitHandler ()
@@ -224,6 +269,20 @@ namespace Dorridor.Ngx.Map.RealReach
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<SKRealReachMeasurementUnit> (JNIEnv.CallObjectMethod (Handle, id_getMeasurementUnit), JniHandleOwnership.TransferLocalRef);
 				return global::Java.Lang.Object.GetObject<SKRealReachMeasurementUnit> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMeasurementUnit", "()Lcom/dorridor/ngx/map/realreach/SKRealReachSettings$SKRealReachMeasurementUnit;")), JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setMeasurementUnit", "(Lcom/dorridor/ngx/map/realreach/SKRealReachSettings$SKRealReachMeasurementUnit;)V", "GetSetMeasurementUnit_Lcom_dorridor_ngx_map_realreach_SKRealReachSettings_SKRealReachMeasurementUnit_Handler")]
+			set {
+				if (id_setMeasurementUnit_Lcom_dorridor_ngx_map_realreach_SKRealReachSettings_SKRealReachMeasurementUnit_ == IntPtr.Zero)
+					id_setMeasurementUnit_Lcom_dorridor_ngx_map_realreach_SKRealReachSettings_SKRealReachMeasurementUnit_ = JNIEnv.GetMethodID (class_ref, "setMeasurementUnit", "(Lcom/dorridor/ngx/map/realreach/SKRealReachSettings$SKRealReachMeasurementUnit;)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setMeasurementUnit_Lcom_dorridor_ngx_map_realreach_SKRealReachSettings_SKRealReachMeasurementUnit_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMeasurementUnit", "(Lcom/dorridor/ngx/map/realreach/SKRealReachSettings$SKRealReachMeasurementUnit;)V"), __args);
+				} finally {
+				}
 			}
 		}
 
@@ -266,6 +325,20 @@ namespace Dorridor.Ngx.Map.RealReach
 					return JNIEnv.CallFloatMethod (Handle, id_getRange);
 				return JNIEnv.CallNonvirtualFloatMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRange", "()F"));
 			}
+			[Register ("setRange", "(F)V", "GetSetRange_FHandler")]
+			set {
+				if (id_setRange_F == IntPtr.Zero)
+					id_setRange_F = JNIEnv.GetMethodID (class_ref, "setRange", "(F)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setRange_F, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRange", "(F)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetIsRoundTripHandler ()
@@ -307,6 +380,20 @@ namespace Dorridor.Ngx.Map.RealReach
 					return JNIEnv.CallBooleanMethod (Handle, id_isRoundTrip);
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isRoundTrip", "()Z"));
 			}
+			[Register ("setRoundTrip", "(Z)V", "GetSetRoundTrip_ZHandler")]
+			set {
+				if (id_setRoundTrip_Z == IntPtr.Zero)
+					id_setRoundTrip_Z = JNIEnv.GetMethodID (class_ref, "setRoundTrip", "(Z)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setRoundTrip_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRoundTrip", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetTransportModeHandler ()
@@ -344,6 +431,20 @@ namespace Dorridor.Ngx.Map.RealReach
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<SKRealReachVehicleType> (JNIEnv.CallObjectMethod (Handle, id_getTransportMode), JniHandleOwnership.TransferLocalRef);
 				return global::Java.Lang.Object.GetObject<SKRealReachVehicleType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTransportMode", "()Lcom/dorridor/ngx/map/realreach/SKRealReachSettings$SKRealReachVehicleType;")), JniHandleOwnership.TransferLocalRef);
+			}
+			[Register ("setTransportMode", "(Lcom/dorridor/ngx/map/realreach/SKRealReachSettings$SKRealReachVehicleType;)V", "GetSetTransportMode_Lcom_dorridor_ngx_map_realreach_SKRealReachSettings_SKRealReachVehicleType_Handler")]
+			set {
+				if (id_setTransportMode_Lcom_dorridor_ngx_map_realreach_SKRealReachSettings_SKRealReachVehicleType_ == IntPtr.Zero)
+					id_setTransportMode_Lcom_dorridor_ngx_map_realreach_SKRealReachSettings_SKRealReachVehicleType_ = JNIEnv.GetMethodID (class_ref, "setTransportMode", "(Lcom/dorridor/ngx/map/realreach/SKRealReachSettings$SKRealReachVehicleType;)V");
+				try {
+					JValue[] __args = new JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setTransportMode_Lcom_dorridor_ngx_map_realreach_SKRealReachSettings_SKRealReachVehicleType_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTransportMode", "(Lcom/dorridor/ngx/map/realreach/SKRealReachSettings$SKRealReachVehicleType;)V"), __args);
+				} finally {
+				}
 			}
 		}
 
