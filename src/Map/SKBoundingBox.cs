@@ -13,6 +13,36 @@ namespace Dorridor.Ngx.Map {
 		internal static IntPtr java_class_handle;
 
 		static IntPtr id_ctor_DDDD;
+		[Register (".ctor", "(DDDD)V", "")]
+		public unsafe SKBoundingBox (double topLeftLatitude, double topLeftLongitude, double bottomRightLatitude, double bottomRightLongitude)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (topLeftLatitude);
+				__args [1] = new JValue (topLeftLongitude);
+				__args [2] = new JValue (bottomRightLatitude);
+				__args [3] = new JValue (bottomRightLongitude);
+				if (GetType () != typeof (SKBoundingBox)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(DDDD)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(DDDD)V", __args);
+					return;
+				}
+
+				if (id_ctor_DDDD == IntPtr.Zero)
+					id_ctor_DDDD = JNIEnv.GetMethodID (class_ref, "<init>", "(DDDD)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_DDDD, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_DDDD, __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Used by the runtime to wrap an existing Java instance. transfer says whether this
