@@ -98,6 +98,22 @@ namespace Dorridor.Ngx {
 
 	}
 
+	[Register ("com/dorridor/ngx/SKMapsDownloadListener", "", "Dorridor.Ngx.ISKMapsDownloadListenerInvoker")]
+	public interface ISKMapsDownloadListener : global::Android.Runtime.IJavaObject, IDisposable {
+		[Register ("onDownloadFailed", "()V", "GetOnDownloadFailedHandler:Dorridor.Ngx.ISKMapsDownloadListenerInvoker, Dorridor")]
+		void OnDownloadFailed ();
+		[Register ("onDownloadFinished", "()V", "GetOnDownloadFinishedHandler:Dorridor.Ngx.ISKMapsDownloadListenerInvoker, Dorridor")]
+		void OnDownloadFinished ();
+		[Register ("onDownloading", "()V", "GetOnDownloadingHandler:Dorridor.Ngx.ISKMapsDownloadListenerInvoker, Dorridor")]
+		void OnDownloading ();
+	}
+
+	[Register ("com/dorridor/ngx/SKPrepareMapTextureListener", "", "Dorridor.Ngx.ISKPrepareMapTextureListenerInvoker")]
+	public interface ISKPrepareMapTextureListener : global::Android.Runtime.IJavaObject, IDisposable {
+		[Register ("onMapTexturesPrepared", "(Z)V", "GetOnMapTexturesPrepared_ZHandler:Dorridor.Ngx.ISKPrepareMapTextureListenerInvoker, Dorridor")]
+		void OnMapTexturesPrepared (bool texturesPrepared);
+	}
+
 	/// <summary>
 	/// Wraps a Java object that implements SKMapsDownloadListener so managed code can call it
 	/// through the interface.
@@ -364,6 +380,12 @@ namespace Dorridor.Ngx {
 #pragma warning restore 0169
 
 		IntPtr id_onMapTexturesPrepared_Z;
+		public unsafe void OnMapTexturesPrepared (bool texturesPrepared)
+		{
+			if (id_onMapTexturesPrepared_Z == IntPtr.Zero)
+				id_onMapTexturesPrepared_Z = JNIEnv.GetMethodID (class_ref, "onMapTexturesPrepared", "(Z)V");
+			JNIEnv.CallVoidMethod  (Handle, id_onMapTexturesPrepared_Z, new JValue (texturesPrepared));
+		}
 	}
 
 	public class SKPrepareMapTextureEventArgs : global::System.EventArgs {

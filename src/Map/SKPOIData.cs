@@ -474,6 +474,22 @@ namespace Dorridor.Ngx.Map
                 JNIEnv.CopyArray (names, native_names);
         }
 #pragma warning restore 0169
+
+        [Android.Runtime.Register ("setNames", "([Ljava/lang/String;)V", "GetSetNames_arrayLjava_lang_String_Handler")]
+        public virtual void SetNames (string[] names)
+        {
+            if (id_setNames_arrayLjava_lang_String_ == IntPtr.Zero)
+                id_setNames_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setNames", "([Ljava/lang/String;)V");
+            IntPtr native_names = JNIEnv.NewArray (names);
+            try {
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setNames_arrayLjava_lang_String_, new JValue (native_names));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNames", "([Ljava/lang/String;)V"), new JValue (native_names));
+            } finally {
+                JNIEnv.DeleteLocalRef (native_names);
+            }
+        }
     }
 
 }

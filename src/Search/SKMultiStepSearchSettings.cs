@@ -124,6 +124,18 @@ namespace Dorridor.Ngx.Search
 				} finally {
 				}
 			}
+			[Register ("setListLevel", "(Lcom/dorridor/ngx/search/SKSearchManager$SKListLevel;)V", "GetSetListLevel_Lcom_dorridor_ngx_search_SKSearchManager_SKListLevel_Handler")]
+			set {
+				if (id_setListLevel_Lcom_dorridor_ngx_search_SKSearchManager_SKListLevel_ == IntPtr.Zero)
+					id_setListLevel_Lcom_dorridor_ngx_search_SKSearchManager_SKListLevel_ = JNIEnv.GetMethodID (class_ref, "setListLevel", "(Lcom/dorridor/ngx/search/SKSearchManager$SKListLevel;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setListLevel_Lcom_dorridor_ngx_search_SKSearchManager_SKListLevel_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setListLevel", "(Lcom/dorridor/ngx/search/SKSearchManager$SKListLevel;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_setListLevel_Lcom_dorridor_ngx_search_SKSearchManager_SKListLevel_;
@@ -179,6 +191,18 @@ namespace Dorridor.Ngx.Search
 				} finally {
 				}
 			}
+			[Register ("setMaxSearchResultsNumber", "(I)V", "GetSetMaxSearchResultsNumber_IHandler")]
+			set {
+				if (id_setMaxSearchResultsNumber_I == IntPtr.Zero)
+					id_setMaxSearchResultsNumber_I = JNIEnv.GetMethodID (class_ref, "setMaxSearchResultsNumber", "(I)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMaxSearchResultsNumber_I, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaxSearchResultsNumber", "(I)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_setMaxSearchResultsNumber_I;
@@ -229,6 +253,20 @@ namespace Dorridor.Ngx.Search
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOfflinePackageCode", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setOfflinePackageCode", "(Ljava/lang/String;)V", "GetSetOfflinePackageCode_Ljava_lang_String_Handler")]
+			set {
+				if (id_setOfflinePackageCode_Ljava_lang_String_ == IntPtr.Zero)
+					id_setOfflinePackageCode_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setOfflinePackageCode", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setOfflinePackageCode_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOfflinePackageCode", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -288,6 +326,18 @@ namespace Dorridor.Ngx.Search
 				} finally {
 				}
 			}
+			[Register ("setParentIndex", "(J)V", "GetSetParentIndex_JHandler")]
+			set {
+				if (id_setParentIndex_J == IntPtr.Zero)
+					id_setParentIndex_J = JNIEnv.GetMethodID (class_ref, "setParentIndex", "(J)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setParentIndex_J, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setParentIndex", "(J)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_setParentIndex_J;
@@ -337,6 +387,18 @@ namespace Dorridor.Ngx.Search
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.SKMaps.SKLanguage> (JNIEnv.CallObjectMethod (Handle, id_getSearchLanguage), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.SKMaps.SKLanguage> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSearchLanguage", "()Lcom/dorridor/ngx/SKMaps$SKLanguage;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setSearchLanguage", "(Lcom/dorridor/ngx/SKMaps$SKLanguage;)V", "GetSetSearchLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_Handler")]
+			set {
+				if (id_setSearchLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_ == IntPtr.Zero)
+					id_setSearchLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_ = JNIEnv.GetMethodID (class_ref, "setSearchLanguage", "(Lcom/dorridor/ngx/SKMaps$SKLanguage;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSearchLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSearchLanguage", "(Lcom/dorridor/ngx/SKMaps$SKLanguage;)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -393,6 +455,20 @@ namespace Dorridor.Ngx.Search
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSearchTerm", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[Register ("setSearchTerm", "(Ljava/lang/String;)V", "GetSetSearchTerm_Ljava_lang_String_Handler")]
+			set {
+				if (id_setSearchTerm_Ljava_lang_String_ == IntPtr.Zero)
+					id_setSearchTerm_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setSearchTerm", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSearchTerm_Ljava_lang_String_, new JValue (native_value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSearchTerm", "(Ljava/lang/String;)V"), new JValue (native_value));
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

@@ -167,6 +167,17 @@ namespace Dorridor.Ngx.Search
                 // wrapper own and release it. A null Java result gives a null managed object.
                 return GetObject<SKCoordinate>(result, JniHandleOwnership.TransferLocalRef);
             }
+            [Register("setLocation", "(Lcom/dorridor/ngx/SKCoordinate;)V", "GetSetLocation_Lcom_dorridor_ngx_SKCoordinate_Handler")]
+            set
+            {
+                if (id_setLocation_Lcom_dorridor_ngx_SKCoordinate_ == IntPtr.Zero)
+                    id_setLocation_Lcom_dorridor_ngx_SKCoordinate_ = JNIEnv.GetMethodID(class_ref, "setLocation", "(Lcom/dorridor/ngx/SKCoordinate;)V");
+
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setLocation_Lcom_dorridor_ngx_SKCoordinate_, new JValue(value));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setLocation", "(Lcom/dorridor/ngx/SKCoordinate;)V"), new JValue(value));
+            }
         }
 
         // Radius
@@ -216,6 +227,17 @@ namespace Dorridor.Ngx.Search
                     return JNIEnv.CallShortMethod(Handle, id_getRadius);
                 return JNIEnv.CallNonvirtualShortMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getRadius", "()S"));
             }
+            [Register("setRadius", "(S)V", "GetSetRadius_SHandler")]
+            set
+            {
+                if (id_setRadius_S == IntPtr.Zero)
+                    id_setRadius_S = JNIEnv.GetMethodID(class_ref, "setRadius", "(S)V");
+
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setRadius_S, new JValue(value));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setRadius", "(S)V"), new JValue(value));
+            }
         }
 
         // SearchLanguage
@@ -259,6 +281,17 @@ namespace Dorridor.Ngx.Search
                     ? JNIEnv.CallObjectMethod(Handle, id_getSearchLanguage)
                     : JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getSearchLanguage", "()Lcom/dorridor/ngx/SKMaps$SKLanguage;"));
                 return GetObject<SKMaps.SKLanguage>(result, JniHandleOwnership.TransferLocalRef);
+            }
+            [Register("setSearchLanguage", "(Lcom/dorridor/ngx/SKMaps$SKLanguage;)V", "GetSetSearchLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_Handler")]
+            set
+            {
+                if (id_setSearchLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_ == IntPtr.Zero)
+                    id_setSearchLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_ = JNIEnv.GetMethodID(class_ref, "setSearchLanguage", "(Lcom/dorridor/ngx/SKMaps$SKLanguage;)V");
+
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setSearchLanguage_Lcom_dorridor_ngx_SKMaps_SKLanguage_, new JValue(value));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSearchLanguage", "(Lcom/dorridor/ngx/SKMaps$SKLanguage;)V"), new JValue(value));
             }
         }
 
@@ -304,6 +337,17 @@ namespace Dorridor.Ngx.Search
                     : JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getSearchMode", "()Lcom/dorridor/ngx/search/SKSearchManager$SKSearchMode;"));
                 return GetObject<SKSearchManager.SKSearchMode>(result, JniHandleOwnership.TransferLocalRef);
             }
+            [Register("setSearchMode", "(Lcom/dorridor/ngx/search/SKSearchManager$SKSearchMode;)V", "GetSetSearchMode_Lcom_dorridor_ngx_search_SKSearchManager_SKSearchMode_Handler")]
+            set
+            {
+                if (id_setSearchMode_Lcom_dorridor_ngx_search_SKSearchManager_SKSearchMode_ == IntPtr.Zero)
+                    id_setSearchMode_Lcom_dorridor_ngx_search_SKSearchManager_SKSearchMode_ = JNIEnv.GetMethodID(class_ref, "setSearchMode", "(Lcom/dorridor/ngx/search/SKSearchManager$SKSearchMode;)V");
+
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setSearchMode_Lcom_dorridor_ngx_search_SKSearchManager_SKSearchMode_, new JValue(value));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSearchMode", "(Lcom/dorridor/ngx/search/SKSearchManager$SKSearchMode;)V"), new JValue(value));
+            }
         }
 
         // SearchResultSortType
@@ -347,6 +391,17 @@ namespace Dorridor.Ngx.Search
                     ? JNIEnv.CallObjectMethod(Handle, id_getSearchResultSortType)
                     : JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getSearchResultSortType", "()Lcom/dorridor/ngx/search/SKNearbySearchSettings$SKSearchResultSortType;"));
                 return GetObject<SKSearchResultSortType>(result, JniHandleOwnership.TransferLocalRef);
+            }
+            [Register("setSearchResultSortType", "(Lcom/dorridor/ngx/search/SKNearbySearchSettings$SKSearchResultSortType;)V", "GetSetSearchResultSortType_Lcom_dorridor_ngx_search_SKNearbySearchSettings_SKSearchResultSortType_Handler")]
+            set
+            {
+                if (id_setSearchResultSortType_Lcom_dorridor_ngx_search_SKNearbySearchSettings_SKSearchResultSortType_ == IntPtr.Zero)
+                    id_setSearchResultSortType_Lcom_dorridor_ngx_search_SKNearbySearchSettings_SKSearchResultSortType_ = JNIEnv.GetMethodID(class_ref, "setSearchResultSortType", "(Lcom/dorridor/ngx/search/SKNearbySearchSettings$SKSearchResultSortType;)V");
+
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setSearchResultSortType_Lcom_dorridor_ngx_search_SKNearbySearchSettings_SKSearchResultSortType_, new JValue(value));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSearchResultSortType", "(Lcom/dorridor/ngx/search/SKNearbySearchSettings$SKSearchResultSortType;)V"), new JValue(value));
             }
         }
 
@@ -392,6 +447,17 @@ namespace Dorridor.Ngx.Search
                 if (GetType() == ThresholdType)
                     return JNIEnv.CallIntMethod(Handle, id_getSearchResultsNumber);
                 return JNIEnv.CallNonvirtualIntMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getSearchResultsNumber", "()I"));
+            }
+            [Register("setSearchResultsNumber", "(I)V", "GetSetSearchResultsNumber_IHandler")]
+            set
+            {
+                if (id_setSearchResultsNumber_I == IntPtr.Zero)
+                    id_setSearchResultsNumber_I = JNIEnv.GetMethodID(class_ref, "setSearchResultsNumber", "(I)V");
+
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setSearchResultsNumber_I, new JValue(value));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSearchResultsNumber", "(I)V"), new JValue(value));
             }
         }
 
@@ -443,6 +509,25 @@ namespace Dorridor.Ngx.Search
                 // copied into the managed string.
                 return JNIEnv.GetString(result, JniHandleOwnership.TransferLocalRef);
             }
+            [Register("setSearchTerm", "(Ljava/lang/String;)V", "GetSetSearchTerm_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setSearchTerm_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setSearchTerm_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setSearchTerm", "(Ljava/lang/String;)V");
+
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setSearchTerm_Ljava_lang_String_, new JValue(native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSearchTerm", "(Ljava/lang/String;)V"), new JValue(native_value));
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
 
         // SearchType
@@ -487,6 +572,17 @@ namespace Dorridor.Ngx.Search
                     : JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getSearchType", "()Lcom/dorridor/ngx/search/SKNearbySearchSettings$SKSearchType;"));
                 return GetObject<SKSearchType>(result, JniHandleOwnership.TransferLocalRef);
             }
+            [Register("setSearchType", "(Lcom/dorridor/ngx/search/SKNearbySearchSettings$SKSearchType;)V", "GetSetSearchType_Lcom_dorridor_ngx_search_SKNearbySearchSettings_SKSearchType_Handler")]
+            set
+            {
+                if (id_setSearchType_Lcom_dorridor_ngx_search_SKNearbySearchSettings_SKSearchType_ == IntPtr.Zero)
+                    id_setSearchType_Lcom_dorridor_ngx_search_SKNearbySearchSettings_SKSearchType_ = JNIEnv.GetMethodID(class_ref, "setSearchType", "(Lcom/dorridor/ngx/search/SKNearbySearchSettings$SKSearchType;)V");
+
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setSearchType_Lcom_dorridor_ngx_search_SKNearbySearchSettings_SKSearchType_, new JValue(value));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSearchType", "(Lcom/dorridor/ngx/search/SKNearbySearchSettings$SKSearchType;)V"), new JValue(value));
+            }
         }
 
         // SearchCategories
@@ -522,6 +618,26 @@ namespace Dorridor.Ngx.Search
             // The elements are copied out of the Java array, and its local reference is released.
             // Changing the returned array does not change the Java settings.
             return (int[])JNIEnv.GetArray(result, JniHandleOwnership.TransferLocalRef, typeof(int));
+        }
+
+        [Register("setSearchCategories", "([I)V", "GetSetSearchCategories_arrayIHandler")]
+        public virtual void SetSearchCategories(int[] searchCategories)
+        {
+            if (id_setSearchCategories_arrayI == IntPtr.Zero)
+                id_setSearchCategories_arrayI = JNIEnv.GetMethodID(class_ref, "setSearchCategories", "([I)V");
+
+            IntPtr native_searchCategories = JNIEnv.NewArray(searchCategories);
+            try
+            {
+                if (GetType() == ThresholdType)
+                    JNIEnv.CallVoidMethod(Handle, id_setSearchCategories_arrayI, new JValue(native_searchCategories));
+                else
+                    JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setSearchCategories", "([I)V"), new JValue(native_searchCategories));
+            }
+            finally
+            {
+                JNIEnv.DeleteLocalRef(native_searchCategories);
+            }
         }
 
         private static Delegate GetSetSearchCategories_arrayIHandler()

@@ -16,6 +16,31 @@ public partial class SKSearchResultParent : Java.Lang.Object, Android.OS.IParcel
 	/// </summary>
 	protected SKSearchResultParent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+	[Register (".ctor", "(IILjava/lang/String;)V", "")]
+	public unsafe SKSearchResultParent (int parentIndex, int parentType, string parentName) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+		IntPtr native_parentName = JNIEnv.NewString (parentName);
+		try {
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (parentIndex);
+			__args [1] = new JValue (parentType);
+			__args [2] = new JValue (native_parentName);
+			if (GetType () != typeof (SKSearchResultParent)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(IILjava/lang/String;)V", __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(IILjava/lang/String;)V", __args);
+				return;
+			}
+			if (id_ctor_IILjava_lang_String_ == IntPtr.Zero)
+				id_ctor_IILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(IILjava/lang/String;)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_IILjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_IILjava_lang_String_, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_parentName);
+		}
+	}
+
 	/// <summary>
 	/// Each member compares ThresholdType with GetType(). A match means the object is exactly this
 	/// binding type, and anything else is a C# subclass.
@@ -98,6 +123,18 @@ public partial class SKSearchResultParent : Java.Lang.Object, Android.OS.IParcel
 			} finally {
 			}
 		}
+		[Register ("setParentIndex", "(I)V", "GetSetParentIndex_IHandler")]
+		set {
+			if (id_setParentIndex_I == IntPtr.Zero)
+				id_setParentIndex_I = JNIEnv.GetMethodID (class_ref, "setParentIndex", "(I)V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setParentIndex_I, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setParentIndex", "(I)V"), new JValue (value));
+			} finally {
+			}
+		}
 	}
 
 	static Delegate cb_getParentName;
@@ -149,6 +186,20 @@ public partial class SKSearchResultParent : Java.Lang.Object, Android.OS.IParcel
 				else
 					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getParentName", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 			} finally {
+			}
+		}
+		[Register ("setParentName", "(Ljava/lang/String;)V", "GetSetParentName_Ljava_lang_String_Handler")]
+		set {
+			if (id_setParentName_Ljava_lang_String_ == IntPtr.Zero)
+				id_setParentName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setParentName", "(Ljava/lang/String;)V");
+			IntPtr native_value = JNIEnv.NewString (value);
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setParentName_Ljava_lang_String_, new JValue (native_value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setParentName", "(Ljava/lang/String;)V"), new JValue (native_value));
+			} finally {
+				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 	}
@@ -239,6 +290,20 @@ public partial class SKSearchResultParent : Java.Lang.Object, Android.OS.IParcel
 #pragma warning restore 0169
 
 	static IntPtr id_setParentType_I;
+	[Register ("setParentType", "(I)V", "GetSetParentType_IHandler")]
+	public virtual unsafe void SetParentType (int searchResultType)
+	{
+		if (id_setParentType_I == IntPtr.Zero)
+			id_setParentType_I = JNIEnv.GetMethodID (class_ref, "setParentType", "(I)V");
+		try {
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setParentType_I, new JValue (searchResultType));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setParentType", "(I)V"), new JValue (searchResultType));
+		} finally {
+		}
+	}
+
 	static Delegate cb_writeToParcel_Landroid_os_Parcel_I;
 #pragma warning disable 0169
 	static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler ()
@@ -262,5 +327,18 @@ public partial class SKSearchResultParent : Java.Lang.Object, Android.OS.IParcel
 #pragma warning restore 0169
 
 	static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
+	[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
+	public virtual unsafe void WriteToParcel (global::Android.OS.Parcel p0, global::Android.OS.ParcelableWriteFlags p1)
+	{
+		if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+			id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+		try {
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_writeToParcel_Landroid_os_Parcel_I, new JValue (p0), new JValue ((int) p1));
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "writeToParcel", "(Landroid/os/Parcel;I)V"), new JValue (p0), new JValue ((int) p1));
+		} finally {
+		}
+	}
 }
 }

@@ -55,5 +55,41 @@ namespace Dorridor.Ngx.Util
 		protected override Type ThresholdType {
 			get { return typeof (SKGeoUtils); }
 		}
+
+		[Register ("calculateAirDistanceBetweenCoordinates", "(Lcom/dorridor/ngx/SKCoordinate;Lcom/dorridor/ngx/SKCoordinate;)D", "")]
+		public static unsafe double CalculateAirDistanceBetweenCoordinates (global::Dorridor.Ngx.SKCoordinate p0, global::Dorridor.Ngx.SKCoordinate p1)
+		{
+			if (id_calculateAirDistanceBetweenCoordinates_Lcom_dorridor_ngx_SKCoordinate_Lcom_dorridor_ngx_SKCoordinate_ == IntPtr.Zero)
+				id_calculateAirDistanceBetweenCoordinates_Lcom_dorridor_ngx_SKCoordinate_Lcom_dorridor_ngx_SKCoordinate_ = JNIEnv.GetStaticMethodID (class_ref, "calculateAirDistanceBetweenCoordinates", "(Lcom/dorridor/ngx/SKCoordinate;Lcom/dorridor/ngx/SKCoordinate;)D");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			return JNIEnv.CallStaticDoubleMethod (class_ref, id_calculateAirDistanceBetweenCoordinates_Lcom_dorridor_ngx_SKCoordinate_Lcom_dorridor_ngx_SKCoordinate_, __args);
+		}
+
+		[Register ("calculateAirDistanceBetweenCoordinates", "(DDDD)D", "")]
+		public static unsafe double CalculateAirDistanceBetweenCoordinates (double longitude1, double latitude1, double longitude2, double latitude2)
+		{
+			if (id_calculateAirDistanceBetweenCoordinates_DDDD == IntPtr.Zero)
+				id_calculateAirDistanceBetweenCoordinates_DDDD = JNIEnv.GetStaticMethodID (class_ref, "calculateAirDistanceBetweenCoordinates", "(DDDD)D");
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (longitude1);
+			__args [1] = new JValue (latitude1);
+			__args [2] = new JValue (longitude2);
+			__args [3] = new JValue (latitude2);
+			return JNIEnv.CallStaticDoubleMethod (class_ref, id_calculateAirDistanceBetweenCoordinates_DDDD, __args);
+		}
+
+		[Register ("getBoundingBoxForPointAndRadius", "(DDD)Lcom/dorridor/ngx/map/SKBoundingBox;", "")]
+		public static unsafe global::Dorridor.Ngx.Map.SKBoundingBox GetBoundingBoxForPointAndRadius (double longitude, double latitude, double radius)
+		{
+			if (id_getBoundingBoxForPointAndRadius_DDD == IntPtr.Zero)
+				id_getBoundingBoxForPointAndRadius_DDD = JNIEnv.GetStaticMethodID (class_ref, "getBoundingBoxForPointAndRadius", "(DDD)Lcom/dorridor/ngx/map/SKBoundingBox;");
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (longitude);
+			__args [1] = new JValue (latitude);
+			__args [2] = new JValue (radius);
+			return global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.Map.SKBoundingBox> (JNIEnv.CallStaticObjectMethod (class_ref, id_getBoundingBoxForPointAndRadius_DDD, __args), JniHandleOwnership.TransferLocalRef);
+		}
 	}
 }

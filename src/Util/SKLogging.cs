@@ -45,5 +45,24 @@ namespace Dorridor.Ngx.Util
 		protected override Type ThresholdType {
 			get { return typeof (SKLogging); }
 		}
+
+		[Register ("writeLog", "(Ljava/lang/String;Ljava/lang/String;I)V", "")]
+		public static unsafe void WriteLog (string tag, string message, int level)
+		{
+			if (id_writeLog_Ljava_lang_String_Ljava_lang_String_I == IntPtr.Zero)
+				id_writeLog_Ljava_lang_String_Ljava_lang_String_I = JNIEnv.GetStaticMethodID (class_ref, "writeLog", "(Ljava/lang/String;Ljava/lang/String;I)V");
+			IntPtr native_tag = JNIEnv.NewString (tag);
+			IntPtr native_message = JNIEnv.NewString (message);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_tag);
+				__args [1] = new JValue (native_message);
+				__args [2] = new JValue (level);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_writeLog_Ljava_lang_String_Ljava_lang_String_I, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+				JNIEnv.DeleteLocalRef (native_message);
+			}
+		}
 	}
 }

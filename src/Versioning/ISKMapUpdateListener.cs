@@ -88,6 +88,13 @@ namespace Dorridor.Ngx.Versioning
 			__this.OnMapVersionSet (newVersion);
 		}
 
+		public void OnMapVersionSet (int newVersion)
+		{
+			if (id_onMapVersionSet_I == IntPtr.Zero)
+				id_onMapVersionSet_I = JNIEnv.GetMethodID (class_ref, "onMapVersionSet", "(I)V");
+			JNIEnv.CallVoidMethod (Handle, id_onMapVersionSet_I, new JValue (newVersion));
+		}
+
 		static Delegate GetOnNewVersionDetected_IHandler ()
 		{
 			if (cb_onNewVersionDetected_I == null)
@@ -99,6 +106,13 @@ namespace Dorridor.Ngx.Versioning
 		{
 			ISKMapUpdateListener __this = Java.Lang.Object.GetObject<ISKMapUpdateListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnNewVersionDetected (newVersion);
+		}
+
+		public void OnNewVersionDetected (int newVersion)
+		{
+			if (id_onNewVersionDetected_I == IntPtr.Zero)
+				id_onNewVersionDetected_I = JNIEnv.GetMethodID (class_ref, "onNewVersionDetected", "(I)V");
+			JNIEnv.CallVoidMethod (Handle, id_onNewVersionDetected_I, new JValue (newVersion));
 		}
 
 		static Delegate GetOnNoNewVersionDetectedHandler ()

@@ -6,13 +6,6 @@ using Dorridor.Ngx.Versioning;
 
 namespace Dorridor.Ngx.Versioning
 {
-	[Register ("com/dorridor/ngx/versioning/SKMetaDataListener", DoNotGenerateAcw=true)]
-	public partial interface ISKMetaDataListener : IJavaObject {
-		[Register ("onMetaDataDownloadFinished", "(I)V", "GetOnMetaDataDownloadFinished_IHandler:Dorridor.Ngx.Versioning.ISKMetaDataListenerInvoker, Dorridor, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")]
-		void OnMetaDataDownloadFinished (int versionNumber);
-
-	}
-
 	public class SKMetaDataEventArgs : System.EventArgs {
 		private readonly int versionNumber;
 		public SKMetaDataEventArgs (int versionNumber)
