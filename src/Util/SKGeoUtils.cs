@@ -61,10 +61,7 @@ namespace Dorridor.Ngx.Util
 		{
 			if (id_calculateAirDistanceBetweenCoordinates_Lcom_dorridor_ngx_SKCoordinate_Lcom_dorridor_ngx_SKCoordinate_ == IntPtr.Zero)
 				id_calculateAirDistanceBetweenCoordinates_Lcom_dorridor_ngx_SKCoordinate_Lcom_dorridor_ngx_SKCoordinate_ = JNIEnv.GetStaticMethodID (class_ref, "calculateAirDistanceBetweenCoordinates", "(Lcom/dorridor/ngx/SKCoordinate;Lcom/dorridor/ngx/SKCoordinate;)D");
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (p0);
-			__args [1] = new JValue (p1);
-			return JNIEnv.CallStaticDoubleMethod (class_ref, id_calculateAirDistanceBetweenCoordinates_Lcom_dorridor_ngx_SKCoordinate_Lcom_dorridor_ngx_SKCoordinate_, __args);
+			return JNIEnv.CallStaticDoubleMethod (class_ref, id_calculateAirDistanceBetweenCoordinates_Lcom_dorridor_ngx_SKCoordinate_Lcom_dorridor_ngx_SKCoordinate_, new JValue (p0), new JValue (p1));
 		}
 
 		[Register ("calculateAirDistanceBetweenCoordinates", "(DDDD)D", "")]
@@ -72,12 +69,7 @@ namespace Dorridor.Ngx.Util
 		{
 			if (id_calculateAirDistanceBetweenCoordinates_DDDD == IntPtr.Zero)
 				id_calculateAirDistanceBetweenCoordinates_DDDD = JNIEnv.GetStaticMethodID (class_ref, "calculateAirDistanceBetweenCoordinates", "(DDDD)D");
-			JValue* __args = stackalloc JValue [4];
-			__args [0] = new JValue (longitude1);
-			__args [1] = new JValue (latitude1);
-			__args [2] = new JValue (longitude2);
-			__args [3] = new JValue (latitude2);
-			return JNIEnv.CallStaticDoubleMethod (class_ref, id_calculateAirDistanceBetweenCoordinates_DDDD, __args);
+			return JNIEnv.CallStaticDoubleMethod (class_ref, id_calculateAirDistanceBetweenCoordinates_DDDD, new JValue (longitude1), new JValue (latitude1), new JValue (longitude2), new JValue (latitude2));
 		}
 
 		[Register ("getBoundingBoxForPointAndRadius", "(DDD)Lcom/dorridor/ngx/map/SKBoundingBox;", "")]

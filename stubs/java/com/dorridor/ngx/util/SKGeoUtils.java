@@ -33,11 +33,6 @@ public final class SKGeoUtils {
     public static SKBoundingBox getBoundingBoxForPointAndRadius(double longitude, double latitude, double radius) {
         double dLat = Math.toDegrees(radius / EARTH_RADIUS);
         double dLon = Math.toDegrees(radius / (EARTH_RADIUS * Math.cos(Math.toRadians(latitude))));
-        SKBoundingBox box = new SKBoundingBox(0, 0, 0, 0);
-        box.setTopLeftLatitude(latitude + dLat);
-        box.setTopLeftLongitude(longitude - dLon);
-        box.setBottomRightLatitude(latitude - dLat);
-        box.setBottomRightLongitude(longitude + dLon);
-        return box;
+        return new SKBoundingBox(latitude + dLat, longitude - dLon, latitude - dLat, longitude + dLon);
     }
 }
