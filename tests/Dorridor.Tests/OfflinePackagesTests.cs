@@ -1,3 +1,4 @@
+using Dorridor.Ngx;
 using Dorridor.Ngx.Cache;
 using Dorridor.Ngx.Packages;
 using Xunit;
@@ -53,7 +54,7 @@ public class OfflinePackagesTests
 	public void TheUrlInfoOfACodeIsBuiltFromTheMapChunksUrl ()
 	{
 		var info = SKPackageManager.Instance.GetURLInfoForPackageWithCode ("IT", false);
-		Assert.StartsWith ("http://cache.mapdata.example/ngxmaps/versioned/", info.MapURL); // Config.MapChunksUrl
+		Assert.StartsWith (Config.MapChunksUrl, info.MapURL);
 		Assert.EndsWith ("/IT.skm", info.MapURL);
 		Assert.EndsWith ("/IT.ngi.dat", info.NgiDatFileURL);
 		Assert.Null (info.ElevationPackageURL);
