@@ -1,8 +1,9 @@
-// What an app does with the library: calculates a route between two coordinates, prints it, then follows it
+// What an app does with the library: makes a map view, calculates a route between two coordinates, prints it, then follows it
 // with a simulated navigation and prints the events as they come.
 // Arguments: [startLongitude startLatitude destinationLongitude destinationLatitude [car|pedestrian]]
 using System.Globalization;
 using Dorridor.Ngx;
+using Dorridor.Ngx.Map;
 using Dorridor.Ngx.Navigation;
 using Dorridor.Ngx.Routing;
 
@@ -17,6 +18,13 @@ bool walk = args.Length >= 5 && args [4] == "pedestrian";
 // The app's Context, as the host hands it over.
 var context = Android.App.Application.Context;
 Console.WriteLine ($"Context: {context}");
+
+// The map view, as an activity makes it and resumes it.
+var mapView = new SKMapViewHolder (context);
+mapView.MapSurfaceCreated += (s, e) => Console.WriteLine ("Map surface created");
+mapView.OnResume ();
+var center = mapView.MapSurfaceView.MapCenter;
+Console.WriteLine ($"Map center {center.Longitude}, {center.Latitude}, zoom {mapView.MapSurfaceView.ZoomLevel}");
 
 var routes = SKRouteManager.Instance;
 SKRouteInfo route = null;
