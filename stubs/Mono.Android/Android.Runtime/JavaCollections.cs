@@ -8,7 +8,8 @@ namespace Android.Runtime
 {
 	public class JavaList : Java.Lang.Object
 	{
-		static IntPtr list_class, array_list_class;
+		static IntPtr list_class;
+		internal static IntPtr array_list_class;
 		static IntPtr id_size, id_get, id_set, id_add, id_add_at, id_remove_at, id_clear, id_index_of, id_new;
 
 		internal JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
@@ -216,7 +217,7 @@ namespace Android.Runtime
 			get {
 				IntPtr set = JNIEnv.CallObjectMethod (Handle, id_key_set);
 				IntPtr list = JavaList.NewArrayList ();
-				IntPtr addAll = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (list), "addAll", "(Ljava/util/Collection;)Z");
+				IntPtr addAll = JNIEnv.GetMethodID (JavaList.array_list_class, "addAll", "(Ljava/util/Collection;)Z");
 				JNIEnv.CallBooleanMethod (list, addAll, new JValue (set));
 				JNIEnv.DeleteLocalRef (set);
 				return new List<K> (JavaList<K>.FromJniHandle (list, JniHandleOwnership.TransferLocalRef));

@@ -36,7 +36,12 @@ namespace Java.Interop
 		// Runs each new assembly's registrations once, and indexes its Register attributes.
 		static void ScanAssemblies ()
 		{
-			foreach (var asm in AppDomain.CurrentDomain.GetAssemblies ()) {
+			var assemblies = AppDomain.CurrentDomain.GetAssemblies ();
+			lock (sync) {
+				if (assemblies.Length == scanned.Count)
+					return;
+			}
+			foreach (var asm in assemblies) {
 				lock (sync) {
 					if (!scanned.Add (asm))
 						continue;

@@ -14,7 +14,7 @@ namespace Android.Runtime
 	internal static unsafe class Peers
 	{
 		static IntPtr handlerClass, create;
-		static readonly Dictionary<(Type, string, string), (Delegate handler, string sig)> connectors = new Dictionary<(Type, string, string), (Delegate, string)> ();
+		static readonly Dictionary<(Type, string, string), Delegate> connectors = new Dictionary<(Type, string, string), Delegate> ();
 
 		internal static void RegisterNatives ()
 		{
@@ -79,6 +79,7 @@ namespace Android.Runtime
 				?? throw new InvalidOperationException ("No managed object for the Java peer");
 			Delegate handler = Connector (target.GetType (), name, sig);
 			var parameters = ParameterTypes (sig);
+			var handlerParameters = handler.Method.GetParameters ();
 			var args = new object [parameters.Count + 2];
 			args [0] = jnienv;
 			args [1] = proxy;
@@ -86,7 +87,7 @@ namespace Android.Runtime
 			for (int i = 0; i < parameters.Count; i++) {
 				IntPtr e = ((delegate* unmanaged<IntPtr, IntPtr, int, IntPtr>) Jni.Fn (173)) (jnienv, jargs, i);
 				Jni.Check ();
-				Type p = handler.Method.GetParameters () [i + 2].ParameterType;
+				Type p = handlerParameters [i + 2].ParameterType;
 				if (parameters [i] [0] == 'L' || parameters [i] [0] == '[') {
 					locals.Add (e);
 					args [i + 2] = e;
@@ -114,7 +115,7 @@ namespace Android.Runtime
 		{
 			lock (connectors) {
 				if (connectors.TryGetValue ((type, name, sig), out var known))
-					return known.handler;
+					return known;
 			}
 			foreach (Type iface in type.GetInterfaces ()) {
 				foreach (MethodInfo m in iface.GetMethods ()) {
@@ -127,7 +128,7 @@ namespace Android.Runtime
 						?? throw new MissingMethodException (owner.FullName, parts [0]);
 					var handler = (Delegate) getter.Invoke (null, null);
 					lock (connectors)
-						connectors [(type, name, sig)] = (handler, sig);
+						connectors [(type, name, sig)] = handler;
 					return handler;
 				}
 			}

@@ -4,6 +4,7 @@
 // the first position and whenever the position has moved more than radius * refreshMargin from where it last asked.
 package com.dorridor.ngx.poitracker;
 
+import com.dorridor.ngx.util.SKGeoUtils;
 import com.dorridor.ngx.SKCoordinate;
 import com.dorridor.ngx.positioner.SKPosition;
 import java.util.ArrayList;
@@ -12,7 +13,6 @@ import java.util.List;
 import java.util.Map;
 
 public class SKPOITrackerManager {
-    private static final double EARTH_RADIUS = 6371000;
     private static final List<SKPOITrackerManager> started = new ArrayList<>();
 
     private final SKPOITrackerListener listener;
@@ -56,7 +56,7 @@ public class SKPOITrackerManager {
     }
 
     private void update() {
-        if (askedAt == null || distance(askedAt, position) > radius * refreshMargin) {
+        if (askedAt == null || SKGeoUtils.calculateAirDistanceBetweenCoordinates(askedAt, position) > radius * refreshMargin) {
             askedAt = position;
             listener.onUpdatePOIsInRadius(position.getLatitude(), position.getLongitude(), radius);
         }
@@ -65,7 +65,7 @@ public class SKPOITrackerManager {
             if (rule == null) continue;
             List<SKDetectedPOI> detected = new ArrayList<>();
             for (SKTrackablePOI poi : trackedPOIs.get(type)) {
-                double d = distance(position, poi.getCoordinate());
+                double d = SKGeoUtils.calculateAirDistanceBetweenCoordinates(position, poi.getCoordinate());
                 if (d <= rule.getAerialDistance())
                     detected.add(new SKDetectedPOI(poi.getId(), (int) Math.round(d), rule.getAerialDistance()));
             }
@@ -73,12 +73,4 @@ public class SKPOITrackerManager {
         }
     }
 
-    /** Great-circle distance in meters (haversine). */
-    static double distance(SKCoordinate a, SKCoordinate b) {
-        double dLat = Math.toRadians(b.getLatitude() - a.getLatitude());
-        double dLon = Math.toRadians(b.getLongitude() - a.getLongitude());
-        double h = Math.pow(Math.sin(dLat / 2), 2)
-                + Math.cos(Math.toRadians(a.getLatitude())) * Math.cos(Math.toRadians(b.getLatitude())) * Math.pow(Math.sin(dLon / 2), 2);
-        return 2 * EARTH_RADIUS * Math.asin(Math.sqrt(h));
-    }
 }

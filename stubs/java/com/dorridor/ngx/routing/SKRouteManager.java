@@ -2,6 +2,7 @@
 // keeps them and a route cache in memory, and reports to its listener synchronously.
 package com.dorridor.ngx.routing;
 
+import com.dorridor.ngx.util.SKGeoUtils;
 import com.dorridor.ngx.SKCoordinate;
 import com.dorridor.ngx.SKMaps;
 import com.dorridor.ngx.navigation.SKAdvisorSettings;
@@ -27,7 +28,6 @@ public class SKRouteManager {
         public double speed() { return mode.speed; }
     }
 
-    static final double EARTH_RADIUS = 6371008.8;
     /** Longest step in metres between two points of a route. */
     static final double STEP = 1000;
     private static final SKRouteManager instance = new SKRouteManager();
@@ -61,7 +61,7 @@ public class SKRouteManager {
         if (start == null) error = SKRouteListener.SKRoutingErrorCode.INVALID_START;
         else if (destination == null) error = SKRouteListener.SKRoutingErrorCode.INVALID_DESTINATION;
         else if (lastViaPoints.stream().anyMatch(v -> v == null || v.getPosition() == null)) error = SKRouteListener.SKRoutingErrorCode.INVALID_VIA_POINT;
-        else if (lastViaPoints.isEmpty() && distance(start, destination) < 1) error = SKRouteListener.SKRoutingErrorCode.SAME_START_AND_DESTINATION;
+        else if (lastViaPoints.isEmpty() && SKGeoUtils.calculateAirDistanceBetweenCoordinates(start, destination) < 1) error = SKRouteListener.SKRoutingErrorCode.SAME_START_AND_DESTINATION;
         if (error != null) {
             if (listener != null) listener.onRouteCalculationFailed(error);
             return;
@@ -108,7 +108,7 @@ public class SKRouteManager {
         double total = 0;
         for (int i = 0; i + 1 < stops.size(); i++) {
             SKCoordinate a = stops.get(i), b = stops.get(i + 1);
-            double d = distance(a, b);
+            double d = SKGeoUtils.calculateAirDistanceBetweenCoordinates(a, b);
             int n = Math.max(1, (int) Math.ceil(d / STEP));
             for (int k = 1; k <= n; k++) {
                 r.points.add(interpolate(a, b, (double) k / n));
@@ -126,7 +126,7 @@ public class SKRouteManager {
         addAdvice(r, 0, -1, SKRouteAdvice.SKStreetDirection.DIRECTION_STRAIGHT_AHEAD);
         int index = 0;
         for (int i = 0; i < viaIds.size(); i++) {
-            index += Math.max(1, (int) Math.ceil(distance(stops.get(i), stops.get(i + 1)) / STEP));
+            index += Math.max(1, (int) Math.ceil(SKGeoUtils.calculateAirDistanceBetweenCoordinates(stops.get(i), stops.get(i + 1)) / STEP));
             addAdvice(r, index, i, SKRouteAdvice.SKStreetDirection.DIRECTION_STRAIGHT_AHEAD);
         }
         addAdvice(r, r.points.size() - 1, -1, SKRouteAdvice.SKStreetDirection.DIRECTION_INVALID);
@@ -253,13 +253,6 @@ public class SKRouteManager {
     public void zoomMapToCurrentRoute(int margin) { }
     public void zoomToRoute(float p0, float p1, int p2, int p3, int p4, int p5, int p6) { }
 
-    /** Great-circle distance in metres. */
-    public static double distance(SKCoordinate a, SKCoordinate b) {
-        double la1 = Math.toRadians(a.getLatitude()), la2 = Math.toRadians(b.getLatitude());
-        double h = Math.pow(Math.sin((la2 - la1) / 2), 2)
-                + Math.cos(la1) * Math.cos(la2) * Math.pow(Math.sin(Math.toRadians(b.getLongitude() - a.getLongitude()) / 2), 2);
-        return 2 * EARTH_RADIUS * Math.asin(Math.min(1, Math.sqrt(h)));
-    }
 
     /** The point at fraction f of the great circle from a to b. */
     static SKCoordinate interpolate(SKCoordinate a, SKCoordinate b, double f) {

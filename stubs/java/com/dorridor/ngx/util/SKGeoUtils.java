@@ -26,7 +26,7 @@ public final class SKGeoUtils {
         double dLon = Math.toRadians(longitude2 - longitude1);
         double a = Math.sin(dLat / 2) * Math.sin(dLat / 2)
                 + Math.cos(Math.toRadians(latitude1)) * Math.cos(Math.toRadians(latitude2)) * Math.sin(dLon / 2) * Math.sin(dLon / 2);
-        return 2 * EARTH_RADIUS * Math.asin(Math.sqrt(a));
+        return 2 * EARTH_RADIUS * Math.asin(Math.min(1, Math.sqrt(a)));
     }
 
     // The box whose sides lie radius meters north, south, east and west of the point.
