@@ -72,5 +72,4 @@ public class SKPOITrackerManager {
             listener.onReceivedPOIs(type, detected);
         }
     }
-
 }

@@ -103,6 +103,7 @@ public class SKRouteManager {
         Route r = new Route(new SKRouteInfo(nextId++, mode.getValue()), mode);
         ArrayList<SKViaPointInfo> viaInfo = new ArrayList<>();
         String[] summary = new String[stops.size() - 1];
+        List<Integer> viaPointIndices = new ArrayList<>();
         r.points.add(stops.get(0));
         r.along.add(0.0);
         double total = 0;
@@ -116,7 +117,10 @@ public class SKRouteManager {
             }
             total += d;
             summary[i] = String.format(Locale.ROOT, "leg %d: %d m", i + 1, Math.round(d));
-            if (i < viaIds.size()) viaInfo.add(new SKViaPointInfo(viaIds.get(i), (int) Math.round(total)));
+            if (i < viaIds.size()) {
+                viaInfo.add(new SKViaPointInfo(viaIds.get(i), (int) Math.round(total)));
+                viaPointIndices.add(r.points.size() - 1);
+            }
         }
         r.info.setDistance((int) Math.round(total));
         r.info.setEstimatedTime((int) Math.round(total / mode.speed));
@@ -124,11 +128,8 @@ public class SKRouteManager {
         r.info.setViaPointsInfo(viaInfo);
         r.info.setRouteSummary(summary);
         addAdvice(r, 0, -1, SKRouteAdvice.SKStreetDirection.DIRECTION_STRAIGHT_AHEAD);
-        int index = 0;
-        for (int i = 0; i < viaIds.size(); i++) {
-            index += Math.max(1, (int) Math.ceil(SKGeoUtils.calculateAirDistanceBetweenCoordinates(stops.get(i), stops.get(i + 1)) / STEP));
-            addAdvice(r, index, i, SKRouteAdvice.SKStreetDirection.DIRECTION_STRAIGHT_AHEAD);
-        }
+        for (int i = 0; i < viaPointIndices.size(); i++)
+            addAdvice(r, viaPointIndices.get(i), i, SKRouteAdvice.SKStreetDirection.DIRECTION_STRAIGHT_AHEAD);
         addAdvice(r, r.points.size() - 1, -1, SKRouteAdvice.SKStreetDirection.DIRECTION_INVALID);
         setInstructions(r, SKMaps.SKDistanceUnitType.DISTANCE_UNIT_KILOMETER_METERS);
         return r;
@@ -252,7 +253,6 @@ public class SKRouteManager {
     public void renderRouteAsPedestrian(int routeId) { }
     public void zoomMapToCurrentRoute(int margin) { }
     public void zoomToRoute(float p0, float p1, int p2, int p3, int p4, int p5, int p6) { }
-
 
     /** The point at fraction f of the great circle from a to b. */
     static SKCoordinate interpolate(SKCoordinate a, SKCoordinate b, double f) {
