@@ -86,15 +86,11 @@ namespace Dorridor.Ngx.Map {
     			if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
     				id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
     			// StartCreateInstance only allocates the object; the Java constructor runs
-    			// separately on the next line.
+    			// inside FinishCreateInstance on the next call.
     			SetHandle (
     					global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
     					JniHandleOwnership.TransferLocalRef);
-    			// Non-virtual so the constructor of exactly this class runs on the freshly
-    			// allocated object.
-    			global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_ctor_Landroid_content_Context_, __args);
-    			// Completes creation after the Java constructor has returned; keep this order,
-    			// since finishing before the constructor ran would expose an unconstructed object.
+    			// Runs the Java constructor once and completes creation.
     			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
     		} finally {
     		}
@@ -135,10 +131,7 @@ namespace Dorridor.Ngx.Map {
     			SetHandle (
     					global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args),
     					JniHandleOwnership.TransferLocalRef);
-    			// Runs this class's own two-argument constructor, bypassing any override.
-    			global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
-    			// Must follow the constructor call so that the peer is registered only after the
-    			// Java object is fully built.
+    			// Runs the two-argument Java constructor once and completes creation.
     			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
     		} finally {
     		}
