@@ -125,9 +125,8 @@ namespace Dorridor.Ngx.Map {
 		}
 
 		/// <summary>
-		/// Java calls this when it reaches an overriding managed setter. The property shown here
-		/// has no setter of its own, so it relies on one declared in another part of the partial
-		/// class.
+		/// Java calls this when it reaches an overriding managed setter. It assigns through the
+		/// setter declared on the property below.
 		/// </summary>
 		static void n_SetBackupTranslit_Z (IntPtr jnienv, IntPtr native__this, bool backupTranslit)
 		{
