@@ -60,7 +60,7 @@ namespace Dorridor.Ngx.Routing {
 				// StartCreateInstance allocates the Java object first so the handle exists before
 				// FinishCreateInstance runs the Java constructor with the same arguments.
 				SetHandle (
-					JNIEnv.StartCreateInstance ("com/dorridor/ngx/routing/SKRouteJsonAnswer", "(Ljava/lang/String;I)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;I)V", __args), JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;I)V", __args);
 			} finally {
 				// Deleting the local string reference after the constructor is fine because the
