@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Dorridor.Tests;
 
-// Job 12: the categories map, the style detail for the device, and great-circle distances and boxes.
+// The categories map, the style detail for the device, and great-circle distances and boxes.
 public class CategoriesAndUtilitiesTests
 {
 	[Fact]

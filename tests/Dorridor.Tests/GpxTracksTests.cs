@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Dorridor.Tests;
 
-// Job 8: a GPX file loads as its element tree, and saving writes it back.
+// A GPX file loads as its element tree, and saving writes it back.
 public class GpxTracksTests
 {
 	static string Data (string name, [CallerFilePath] string source = "") => Path.Combine (Path.GetDirectoryName (source), "Data", name);

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Dorridor.Tests;
 
-// Job 3: overlays added to the map view, kept by identifier.
+// Overlays added to the map view, kept by identifier.
 public class MapOverlaysTests
 {
 	static SKAnnotation Annotation (int id, double longitude, double latitude)

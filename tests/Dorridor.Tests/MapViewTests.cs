@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Dorridor.Tests;
 
-// Job 2: a map view holder made from the app's Context, its surface and its events.
+// A map view holder made from the app's Context, its surface and its events.
 public class MapViewAndEventsTests
 {
 	// An app reaches the protected members of the surface view through a subclass over the same Java view.

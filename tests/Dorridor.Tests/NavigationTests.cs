@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Dorridor.Tests;
 
-// Job 5: a simulated navigation along the current route, reported through SKNavigationManager's events.
+// A simulated navigation along the current route, reported through SKNavigationManager's events.
 public class NavigationJobTests
 {
 	// Calculates a car route (it becomes the current one), then runs StartNavigation with handlers on the

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Dorridor.Tests;
 
-// Job 10: offline packages are files in a folder on disk; the tile cache is a folder of files.
+// Offline packages are files in a folder on disk; the tile cache is a folder of files.
 public class OfflinePackagesTests
 {
 	static string Folder (params string [] files)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Dorridor.Tests;
 
-// Job 7: the tracker reports the tracked POIs within its rule's aerial distance of each position.
+// The tracker reports the tracked POIs within its rule's aerial distance of each position.
 public class PoiTrackingTests
 {
 	// Meters per degree of latitude on the sphere of radius 6371 km.

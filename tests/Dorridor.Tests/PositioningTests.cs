@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Dorridor.Tests;
 
-// Job 6: Locations handed to the position provider become positions for its listener and its log file.
+// Locations handed to the position provider become positions for its listener and its log file.
 public class PositioningAndPositionLoggingTests
 {
 	internal static Location Fix (double latitude, double longitude, string provider = "gps")

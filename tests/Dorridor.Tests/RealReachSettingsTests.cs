@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Dorridor.Tests;
 
-// Job 11 (RealReach part): the reach-area settings hold what is set.
+// The reach-area settings hold what is set.
 public class RealReachSettingsTests
 {
 	[Fact]

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Dorridor.Tests;
 
-// Job 4: routes calculated through SKRouteManager.Instance and reported through its events.
+// Routes calculated through SKRouteManager.Instance and reported through its events.
 public class RoutingJobTests
 {
 	// About 26 km apart along the parallel 52° N.
@@ -130,7 +130,7 @@ public class RoutingJobTests
 	}
 }
 
-// Job 1's Java exception path: a Java exception arrives as a Java.Lang.Throwable with its message.
+// A Java exception arrives as a Java.Lang.Throwable with its message.
 public class JavaExceptionTests
 {
 	[Fact]

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Dorridor.Tests;
 
-// Job 1: the JVM starts in-process, calls reach the Java stand-in, and Java objects come back as their
+// The JVM starts in-process, calls reach the Java stand-in, and Java objects come back as their
 // managed types through the registrations of __TypeRegistrations.
 public class RuntimeAndTypeRegistryTests
 {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Dorridor.Tests;
 
-// Job 11 (search part): settings hold what is set, enum and array values included, and read back from Java.
+// Search settings hold what is set, enum and array values included, and read back from Java.
 public class SearchSettingsTests
 {
 	[Fact]

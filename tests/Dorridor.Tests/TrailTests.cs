@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Dorridor.Tests;
 
-// Job 9: the trail holds its points, computes their bounding box, and inverts the spherical Mercator projection.
+// The trail holds its points, computes their bounding box, and inverts the spherical Mercator projection.
 public class TrailTests
 {
 	[Fact]
