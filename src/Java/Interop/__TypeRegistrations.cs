@@ -16,22 +16,6 @@ namespace Java.Interop {
 		static string[] package_com_dorridor_ngx_trail_mappings;
 		static string[] package_com_dorridor_ngx_util_mappings;
 		static string[] package_com_dorridor_ngx_versioning_mappings;
-		static System.Converter<string, System.Type> jj;
-		static System.Converter<string, System.Type> jk;
-		static System.Converter<string, System.Type> jl;
-		static System.Converter<string, System.Type> jm;
-		static System.Converter<string, System.Type> jn;
-		static System.Converter<string, System.Type> jo;
-		static System.Converter<string, System.Type> jp;
-		static System.Converter<string, System.Type> jq;
-		static System.Converter<string, System.Type> jr;
-		static System.Converter<string, System.Type> js;
-		static System.Converter<string, System.Type> jt;
-		static System.Converter<string, System.Type> ju;
-		static System.Converter<string, System.Type> jv;
-		static System.Converter<string, System.Type> jw;
-		static System.Converter<string, System.Type> jx;
-		static System.Converter<string, System.Type> jy;
 		
 		public __TypeRegistrations ()
 		{
@@ -49,22 +33,22 @@ namespace Java.Interop {
 			TypeManager.RegisterPackages (
 				new string[]{"com/dorridor/ngx", "com/dorridor/ngx/cache", "com/dorridor/ngx/map", "com/dorridor/ngx/map/realreach", "com/dorridor/ngx/navigation", "com/dorridor/ngx/packages", "com/dorridor/ngx/poitracker", "com/dorridor/ngx/positioner", "com/dorridor/ngx/positioner/logging", "com/dorridor/ngx/reversegeocode", "com/dorridor/ngx/routing", "com/dorridor/ngx/search", "com/dorridor/ngx/tracks", "com/dorridor/ngx/trail", "com/dorridor/ngx/util", "com/dorridor/ngx/versioning"},
 				new System.Converter<string, System.Type>[]{
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_cache_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_map_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_map_realreach_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_navigation_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_packages_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_poitracker_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_positioner_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_positioner_logging_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_reversegeocode_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_routing_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_search_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_tracks_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_trail_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_util_package,
-					(System.Converter<string, System.Type>)lookup_com_dorridor_ngx_versioning_package
+					lookup_com_dorridor_ngx_package,
+					lookup_com_dorridor_ngx_cache_package,
+					lookup_com_dorridor_ngx_map_package,
+					lookup_com_dorridor_ngx_map_realreach_package,
+					lookup_com_dorridor_ngx_navigation_package,
+					lookup_com_dorridor_ngx_packages_package,
+					lookup_com_dorridor_ngx_poitracker_package,
+					lookup_com_dorridor_ngx_positioner_package,
+					lookup_com_dorridor_ngx_positioner_logging_package,
+					lookup_com_dorridor_ngx_reversegeocode_package,
+					lookup_com_dorridor_ngx_routing_package,
+					lookup_com_dorridor_ngx_search_package,
+					lookup_com_dorridor_ngx_tracks_package,
+					lookup_com_dorridor_ngx_trail_package,
+					lookup_com_dorridor_ngx_util_package,
+					lookup_com_dorridor_ngx_versioning_package
 				});
 		}
 		
