@@ -379,7 +379,7 @@ namespace Dorridor.Ngx
                         try {
                             // The call is made on this instance's Java handle, so a disposed
                             // wrapper cannot be used here.
-                            return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_getValue);
+                            return JNIEnv.CallIntMethod  (Handle, id_getValue);
                         } finally {
                         }
                     }
@@ -538,7 +538,7 @@ namespace Dorridor.Ngx
                         if (id_getValue == IntPtr.Zero)
                             id_getValue = JNIEnv.GetMethodID (class_ref, "getValue", "()I");
                         try {
-                            return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_getValue);
+                            return JNIEnv.CallIntMethod  (Handle, id_getValue);
                         } finally {
                         }
                     }

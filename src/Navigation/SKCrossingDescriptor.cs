@@ -86,13 +86,13 @@ namespace Dorridor.Ngx.Navigation
 		/// 2.
 		/// </summary>
 		[Register ("CROSSING_TYPE_CIRCLE")]
-		public const sbyte CrossingTypeCircle = (sbyte) 1;
+		public const sbyte CrossingTypeCircle = 1;
 
 		[Register ("CROSSING_TYPE_SIMPLE")]
-		public const sbyte CrossingTypeSimple = (sbyte) 0;
+		public const sbyte CrossingTypeSimple = 0;
 
 		[Register ("CROSSING_TYPE_UTURN")]
-		public const sbyte CrossingTypeUturn = (sbyte) 2;
+		public const sbyte CrossingTypeUturn = 2;
 
 		static Delegate cb_getCrossingType;
 		static Delegate cb_setCrossingType_I;

@@ -49,17 +49,17 @@ namespace Dorridor.Ngx.Packages
 		{
 			// A handle already set means the Java object exists and this wrapper is bound to it,
 			// so no second Java instance is created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
 				// A managed subclass needs its own Java peer type created from the managed type,
 				// not the fixed SKPackageManager class.
-				if (((object) this).GetType () != typeof (SKPackageManager)) {
+				if (GetType () != typeof (SKPackageManager)) {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.StartCreateInstance (base.GetType (), "()V"),
 							JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 					return;
 				}
 
@@ -71,7 +71,7 @@ namespace Dorridor.Ngx.Packages
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
 			}
 		}
@@ -244,26 +244,26 @@ namespace Dorridor.Ngx.Packages
 		/// means success and 10 stands on its own.
 		/// </summary>
 		[Register ("ADD_PACKAGE_CANNOT_ERASE_FILE_RESULT")]
-		public const int AddPackageCannotEraseFileResult = (int) 10;
+		public const int AddPackageCannotEraseFileResult = 10;
 
 		[Register ("ADD_PACKAGE_MISSING_NGI_DAT_RESULT")]
-		public const int AddPackageMissingNgiDatResult = (int) 8;
+		public const int AddPackageMissingNgiDatResult = 8;
 
 		[Register ("ADD_PACKAGE_MISSING_NGI_RESULT")]
-		public const int AddPackageMissingNgiResult = (int) 4;
+		public const int AddPackageMissingNgiResult = 4;
 
 		[Register ("ADD_PACKAGE_MISSING_SKM_RESULT")]
-		public const int AddPackageMissingSkmResult = (int) 2;
+		public const int AddPackageMissingSkmResult = 2;
 
 		/// <summary>
 		/// The missing-file codes are distinct powers of two, so a combined result can be tested
 		/// per code, e.g. 5 = 4 | 1.
 		/// </summary>
 		[Register ("ADD_PACKAGE_MISSING_TXG_RESULT")]
-		public const int AddPackageMissingTxgResult = (int) 1;
+		public const int AddPackageMissingTxgResult = 1;
 
 		[Register ("ADD_PACKAGE_SUCCESS_RESULT")]
-		public const int AddPackageSuccessResult = (int) 0;
+		public const int AddPackageSuccessResult = 0;
 		#endregion
 	}
 }

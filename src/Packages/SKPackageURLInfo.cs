@@ -45,17 +45,17 @@ namespace Dorridor.Ngx.Packages
 		{
 			// An already-set handle means the Java object exists and is bound to this wrapper;
 			// creating it again would leak a second Java instance.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (Handle != IntPtr.Zero)
 				return;
 
 			try {
 				// For a managed subclass the Java peer type comes from the runtime type, so
 				// overrides registered for it are reachable from Java.
-				if (((object) this).GetType () != typeof (SKPackageURLInfo)) {
+				if (GetType () != typeof (SKPackageURLInfo)) {
 					SetHandle (
 							global::Android.Runtime.JNIEnv.StartCreateInstance (base.GetType (), "()V"),
 							JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 					return;
 				}
 
@@ -67,7 +67,7 @@ namespace Dorridor.Ngx.Packages
 				SetHandle (
 						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor),
 						JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 			} finally {
 			}
 		}
@@ -132,7 +132,7 @@ namespace Dorridor.Ngx.Packages
 					// The exact type calls the virtual Java method; a subclass calls the
 					// nonvirtual Java implementation so that dispatch does not loop back into its
 					// own override.
-					if (((object) this).GetType () == ThresholdType) {
+					if (GetType () == ThresholdType) {
 						 return JNIEnv.GetString (JNIEnv.CallObjectMethod  (base.Handle, id_getElevationPackageURL), JniHandleOwnership.TransferLocalRef);
 					} else {
 						 // The subclass branch looks the method ID up on every call instead of
@@ -151,7 +151,7 @@ namespace Dorridor.Ngx.Packages
 				// freed even if the Java setter throws.
 				IntPtr native_p0 = JNIEnv.NewString (value);
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod  (base.Handle, id_setElevationPackageURL_Ljava_lang_String_, new JValue (native_p0));
 					else
 						JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setElevationPackageURL", "(Ljava/lang/String;)V"), new JValue (native_p0));
@@ -220,7 +220,7 @@ namespace Dorridor.Ngx.Packages
 				try {
 					// The same exact-type versus subclass split as in ElevationPackageURL, applied
 					// to getMapURL.
-					if (((object) this).GetType () == ThresholdType) {
+					if (GetType () == ThresholdType) {
 						 return JNIEnv.GetString (JNIEnv.CallObjectMethod  (base.Handle, id_getMapURL), JniHandleOwnership.TransferLocalRef);
 					} else {
 						 return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMapURL", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
@@ -235,7 +235,7 @@ namespace Dorridor.Ngx.Packages
 				// Freed in the finally block below whichever branch runs.
 				IntPtr native_p0 = JNIEnv.NewString (value);
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod  (base.Handle, id_setMapURL_Ljava_lang_String_, new JValue (native_p0));
 					else
 						JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMapURL", "(Ljava/lang/String;)V"), new JValue (native_p0));
@@ -299,7 +299,7 @@ namespace Dorridor.Ngx.Packages
 				try {
 					// A subclass uses a nonvirtual call so that a managed override of this
 					// property does not recurse through Java.
-					if (((object) this).GetType () == ThresholdType) {
+					if (GetType () == ThresholdType) {
 						 return JNIEnv.GetString (JNIEnv.CallObjectMethod  (base.Handle, id_getNameBrowserFilesURL), JniHandleOwnership.TransferLocalRef);
 					} else {
 						 return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNameBrowserFilesURL", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
@@ -314,7 +314,7 @@ namespace Dorridor.Ngx.Packages
 				// The local reference lives only for the call and is deleted in finally.
 				IntPtr native_p0 = JNIEnv.NewString (value);
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod  (base.Handle, id_setNameBrowserFilesURL_Ljava_lang_String_, new JValue (native_p0));
 					else
 						JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNameBrowserFilesURL", "(Ljava/lang/String;)V"), new JValue (native_p0));
@@ -378,7 +378,7 @@ namespace Dorridor.Ngx.Packages
 				try {
 					// Exact type takes the cached ID; a subclass resolves the ID on ThresholdClass
 					// and calls it nonvirtually.
-					if (((object) this).GetType () == ThresholdType) {
+					if (GetType () == ThresholdType) {
 						 return JNIEnv.GetString (JNIEnv.CallObjectMethod  (base.Handle, id_getNgiDatFileURL), JniHandleOwnership.TransferLocalRef);
 					} else {
 						 return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNgiDatFileURL", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
@@ -393,7 +393,7 @@ namespace Dorridor.Ngx.Packages
 				// Released in finally to keep the local reference table bounded.
 				IntPtr native_p0 = JNIEnv.NewString (value);
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod  (base.Handle, id_setNgiDatFileURL_Ljava_lang_String_, new JValue (native_p0));
 					else
 						JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNgiDatFileURL", "(Ljava/lang/String;)V"), new JValue (native_p0));
@@ -456,7 +456,7 @@ namespace Dorridor.Ngx.Packages
 					id_getNgiFileURL = JNIEnv.GetMethodID (class_ref, "getNgiFileURL", "()Ljava/lang/String;");
 				try {
 					// Nonvirtual dispatch for subclasses avoids re-entering a managed override.
-					if (((object) this).GetType () == ThresholdType) {
+					if (GetType () == ThresholdType) {
 						 return JNIEnv.GetString (JNIEnv.CallObjectMethod  (base.Handle, id_getNgiFileURL), JniHandleOwnership.TransferLocalRef);
 					} else {
 						 return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNgiFileURL", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
@@ -471,7 +471,7 @@ namespace Dorridor.Ngx.Packages
 				// Created before the call and deleted in finally, whatever the outcome.
 				IntPtr native_p0 = JNIEnv.NewString (value);
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod  (base.Handle, id_setNgiFileURL_Ljava_lang_String_, new JValue (native_p0));
 					else
 						JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNgiFileURL", "(Ljava/lang/String;)V"), new JValue (native_p0));
@@ -535,7 +535,7 @@ namespace Dorridor.Ngx.Packages
 				try {
 					// Same dispatch split as the other URL properties: virtual for the exact type,
 					// nonvirtual for subclasses.
-					if (((object) this).GetType () == ThresholdType) {
+					if (GetType () == ThresholdType) {
 						 return JNIEnv.GetString (JNIEnv.CallObjectMethod  (base.Handle, id_getTexturesURL), JniHandleOwnership.TransferLocalRef);
 					} else {
 						 return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTexturesURL", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
@@ -551,7 +551,7 @@ namespace Dorridor.Ngx.Packages
 				// throws.
 				IntPtr native_p0 = JNIEnv.NewString (value);
 				try {
-					if (((object) this).GetType () == ThresholdType)
+					if (GetType () == ThresholdType)
 						JNIEnv.CallVoidMethod  (base.Handle, id_setTexturesURL_Ljava_lang_String_, new JValue (native_p0));
 					else
 						JNIEnv.CallNonvirtualVoidMethod  (base.Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTexturesURL", "(Ljava/lang/String;)V"), new JValue (native_p0));

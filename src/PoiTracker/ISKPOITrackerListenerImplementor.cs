@@ -30,7 +30,7 @@ namespace Dorridor.Ngx.PoiTracker {
 		{
 			// Must follow the base constructor, so that the Java constructor runs only after the
 			// handle is bound to this C# peer.
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			// Passed as the sender of every event, so subscribers see the object they subscribed
 			// on rather than this implementor.
 			this.sender = sender;

@@ -24,7 +24,7 @@ namespace Dorridor.Ngx.PoiTracker {
 		{
 			// GetObjectClass returns a local reference, which stops being valid once the current
 			// JNI frame returns.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			// The class is promoted to a global reference so later method lookups can still use
 			// it. Dispose must release it.
 			class_ref = JNIEnv.NewGlobalRef (local_ref);
@@ -86,7 +86,7 @@ namespace Dorridor.Ngx.PoiTracker {
 			// Converts the C# list into a Java list local reference for the call.
 			IntPtr native_p1 = JavaList<global::Dorridor.Ngx.PoiTracker.SKDetectedPOI>.ToLocalJniHandle (p1);
 			try {
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onReceivedPOIs_Lcom_dorridor_ngx_poitracker_SKTrackablePOIType_Ljava_util_List_, new JValue (p0), new JValue (native_p1));
+				JNIEnv.CallVoidMethod (Handle, id_onReceivedPOIs_Lcom_dorridor_ngx_poitracker_SKTrackablePOIType_Ljava_util_List_, new JValue (p0), new JValue (native_p1));
 			} finally {
 				// Runs even when the Java call throws, so repeated callbacks cannot exhaust the
 				// local reference table.
@@ -129,7 +129,7 @@ namespace Dorridor.Ngx.PoiTracker {
 			// Same per-instance caching as for onReceivedPOIs.
 			if (id_onUpdatePOIsInRadius_DDI == IntPtr.Zero)
 				id_onUpdatePOIsInRadius_DDI = JNIEnv.GetMethodID (class_ref, "onUpdatePOIsInRadius", "(DDI)V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onUpdatePOIsInRadius_DDI, new JValue (p0), new JValue (p1), new JValue (p2));
+			JNIEnv.CallVoidMethod (Handle, id_onUpdatePOIsInRadius_DDI, new JValue (p0), new JValue (p1), new JValue (p2));
 		}
 
 		static Delegate cb_onUpdatePOIsInRadius_DDI;

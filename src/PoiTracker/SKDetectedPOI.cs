@@ -92,9 +92,9 @@ namespace Dorridor.Ngx.PoiTracker {
 					// C# override and loops. The nonvirtual call runs the Java base implementation
 					// instead, and its method ID is looked up again on every call.
 					if (GetType () == ThresholdType)
-						return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getDistance);
+						return JNIEnv.CallIntMethod (Handle, id_getDistance);
 					else
-						return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDistance", "()I"));
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDistance", "()I"));
 				} finally {
 				}
 			}
@@ -108,9 +108,9 @@ namespace Dorridor.Ngx.PoiTracker {
 					// Same dispatch rule as the getter: a virtual call for the exact type, the
 					// Java base setter for subclasses.
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setDistance_I, new JValue (value));
+						JNIEnv.CallVoidMethod (Handle, id_setDistance_I, new JValue (value));
 					else
-						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDistance", "(I)V"), new JValue (value));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDistance", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -165,9 +165,9 @@ namespace Dorridor.Ngx.PoiTracker {
 					// Same dispatch rule as Distance, which avoids recursion through a subclass's
 					// Java peer.
 					if (GetType () == ThresholdType)
-						return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getPoiID);
+						return JNIEnv.CallIntMethod (Handle, id_getPoiID);
 					else
-						return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPoiID", "()I"));
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPoiID", "()I"));
 				} finally {
 				}
 			}
@@ -180,9 +180,9 @@ namespace Dorridor.Ngx.PoiTracker {
 
 					// Same dispatch rule as the Distance setter.
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setPoiID_I, new JValue (value));
+						JNIEnv.CallVoidMethod (Handle, id_setPoiID_I, new JValue (value));
 					else
-						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPoiID", "(I)V"), new JValue (value));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPoiID", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}
@@ -237,9 +237,9 @@ namespace Dorridor.Ngx.PoiTracker {
 					// Same dispatch rule as Distance. All three properties carry ints in both
 					// directions.
 					if (GetType () == ThresholdType)
-						return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getReferenceDistance);
+						return JNIEnv.CallIntMethod (Handle, id_getReferenceDistance);
 					else
-						return JNIEnv.CallNonvirtualIntMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReferenceDistance", "()I"));
+						return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getReferenceDistance", "()I"));
 				} finally {
 				}
 			}
@@ -252,9 +252,9 @@ namespace Dorridor.Ngx.PoiTracker {
 
 					// Same dispatch rule as the Distance setter.
 					if (GetType () == ThresholdType)
-						JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setReferenceDistance_I, new JValue (value));
+						JNIEnv.CallVoidMethod (Handle, id_setReferenceDistance_I, new JValue (value));
 					else
-						JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReferenceDistance", "(I)V"), new JValue (value));
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReferenceDistance", "(I)V"), new JValue (value));
 				} finally {
 				}
 			}

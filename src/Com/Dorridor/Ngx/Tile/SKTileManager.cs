@@ -157,9 +157,8 @@ namespace Com.Dorridor.Ngx.Tile {
 						id_getValue = JNIEnv.GetMethodID (class_ref, "getValue", "()I");
 					try {
 
-						// The cast to Java.Lang.Object picks the base Handle; if the wrapper is
-						// disposed, the handle is zero and the JNI call fails.
-						return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getValue);
+						// If the wrapper is disposed, the handle is zero and the JNI call fails.
+						return JNIEnv.CallIntMethod (Handle, id_getValue);
 					} finally {
 					}
 				}
@@ -285,7 +284,7 @@ namespace Com.Dorridor.Ngx.Tile {
 						id_getValue = JNIEnv.GetMethodID (class_ref, "getValue", "()I");
 					try {
 
-						return JNIEnv.CallIntMethod (((global::Java.Lang.Object) this).Handle, id_getValue);
+						return JNIEnv.CallIntMethod (Handle, id_getValue);
 					} finally {
 					}
 				}
