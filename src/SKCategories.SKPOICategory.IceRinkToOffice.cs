@@ -28,11 +28,11 @@ namespace Dorridor.Ngx
                         SKPOI_CATEGORY_ICE_RINK_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_ICE_RINK", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
                     // This read needs a valid field ID, so the lazy lookup above must run first.
                     // The result is a JNI local reference, or zero if the Java field holds null.
-                    IntPtr id_SKPOI_CATEGORY_ICE_RINK = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_ICE_RINK_jfieldId);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_ICE_RINK_jfieldId);
                     // TransferLocalRef hands the local reference to the wrapper, which releases
                     // it. Deleting the handle separately here would free it twice. A zero handle
                     // gives back null instead of a wrapper.
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_ICE_RINK, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -51,10 +51,10 @@ namespace Dorridor.Ngx
                     // rather than returning a wrong field.
                     if (SKPOI_CATEGORY_INFORMATION_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_INFORMATION_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_INFORMATION", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_INFORMATION = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_INFORMATION_jfieldId);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_INFORMATION_jfieldId);
                     // Ownership of the local reference passes to the returned wrapper, so nothing
                     // here deletes it.
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_INFORMATION, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -71,8 +71,8 @@ namespace Dorridor.Ngx
                     // between properties would read the wrong category.
                     if (SKPOI_CATEGORY_INSURANCE_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_INSURANCE_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_INSURANCE", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_INSURANCE = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_INSURANCE_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_INSURANCE, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_INSURANCE_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -87,8 +87,8 @@ namespace Dorridor.Ngx
                     // The zero check keeps the name-based lookup to the first access.
                     if (SKPOI_CATEGORY_JEWELRY_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_JEWELRY_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_JEWELRY", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_JEWELRY = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_JEWELRY_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_JEWELRY, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_JEWELRY_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -103,8 +103,8 @@ namespace Dorridor.Ngx
                     // Resolve once, reuse after. The ID stays valid while the class stays loaded.
                     if (SKPOI_CATEGORY_KINDERGARTEN_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_KINDERGARTEN_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_KINDERGARTEN", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_KINDERGARTEN = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_KINDERGARTEN_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_KINDERGARTEN, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_KINDERGARTEN_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -118,8 +118,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_KIOSK_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_KIOSK_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_KIOSK", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_KIOSK = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_KIOSK_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_KIOSK, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_KIOSK_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -133,8 +133,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_KITCHEN_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_KITCHEN_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_KITCHEN", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_KITCHEN = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_KITCHEN_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_KITCHEN, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_KITCHEN_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -148,8 +148,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_LAUNDRY_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_LAUNDRY_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_LAUNDRY", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_LAUNDRY = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_LAUNDRY_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_LAUNDRY, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_LAUNDRY_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -163,8 +163,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_LIBRARY_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_LIBRARY_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_LIBRARY", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_LIBRARY = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_LIBRARY_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_LIBRARY, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_LIBRARY_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -179,8 +179,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_LIQUOR_STORE_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_LIQUOR_STORE_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_LIQUOR_STORE", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_LIQUOR_STORE = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_LIQUOR_STORE_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_LIQUOR_STORE, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_LIQUOR_STORE_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -195,8 +195,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_LOCAL_GOVERNMENT_OFFICE_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_LOCAL_GOVERNMENT_OFFICE_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_LOCAL_GOVERNMENT_OFFICE", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_LOCAL_GOVERNMENT_OFFICE = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_LOCAL_GOVERNMENT_OFFICE_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_LOCAL_GOVERNMENT_OFFICE, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_LOCAL_GOVERNMENT_OFFICE_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -210,8 +210,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_LODGING_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_LODGING_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_LODGING", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_LODGING = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_LODGING_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_LODGING, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_LODGING_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -225,8 +225,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MALL_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MALL_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MALL", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MALL = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MALL_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MALL, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MALL_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -240,8 +240,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MARINA_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MARINA_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MARINA", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MARINA = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MARINA_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MARINA, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MARINA_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -255,8 +255,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MARKET_PLACE_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MARKET_PLACE_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MARKET_PLACE", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MARKET_PLACE = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MARKET_PLACE_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MARKET_PLACE, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MARKET_PLACE_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -270,8 +270,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MASSAGE_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MASSAGE_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MASSAGE", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MASSAGE = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MASSAGE_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MASSAGE, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MASSAGE_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -285,8 +285,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MEAL_DELIVERY_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MEAL_DELIVERY_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MEAL_DELIVERY", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MEAL_DELIVERY = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MEAL_DELIVERY_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MEAL_DELIVERY, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MEAL_DELIVERY_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -300,8 +300,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MEAL_TAKEAWAY_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MEAL_TAKEAWAY_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MEAL_TAKEAWAY", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MEAL_TAKEAWAY = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MEAL_TAKEAWAY_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MEAL_TAKEAWAY, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MEAL_TAKEAWAY_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -315,8 +315,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MINIATURE_GOLF_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MINIATURE_GOLF_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MINIATURE_GOLF", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MINIATURE_GOLF = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MINIATURE_GOLF_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MINIATURE_GOLF, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MINIATURE_GOLF_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -330,8 +330,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MOBILE_PHONE_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MOBILE_PHONE_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MOBILE_PHONE", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MOBILE_PHONE = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOBILE_PHONE_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MOBILE_PHONE, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOBILE_PHONE_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -349,8 +349,8 @@ namespace Dorridor.Ngx
                     // in step on any edit.
                     if (SKPOI_CATEGORY_MOEQUE_PLACE_OF_WORSHIP_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MOEQUE_PLACE_OF_WORSHIP_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MOEQUE_PLACE_OF_WORSHIP", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MOEQUE_PLACE_OF_WORSHIP = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOEQUE_PLACE_OF_WORSHIP_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MOEQUE_PLACE_OF_WORSHIP, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOEQUE_PLACE_OF_WORSHIP_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -364,8 +364,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MOTEL_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MOTEL_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MOTEL", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MOTEL = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOTEL_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MOTEL, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOTEL_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -380,8 +380,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MOTORCYCLE_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MOTORCYCLE_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MOTORCYCLE", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MOTORCYCLE = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOTORCYCLE_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MOTORCYCLE, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOTORCYCLE_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -395,8 +395,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MOTORCYCLE_REPAIR_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MOTORCYCLE_REPAIR_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MOTORCYCLE_REPAIR", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MOTORCYCLE_REPAIR = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOTORCYCLE_REPAIR_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MOTORCYCLE_REPAIR, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOTORCYCLE_REPAIR_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -410,8 +410,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MOVIE_RENTAL_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MOVIE_RENTAL_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MOVIE_RENTAL", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MOVIE_RENTAL = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOVIE_RENTAL_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MOVIE_RENTAL, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOVIE_RENTAL_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -425,8 +425,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MOVIE_THEATER_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MOVIE_THEATER_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MOVIE_THEATER", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MOVIE_THEATER = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOVIE_THEATER_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MOVIE_THEATER, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MOVIE_THEATER_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -440,8 +440,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MUSEUM_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MUSEUM_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MUSEUM", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MUSEUM = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MUSEUM_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MUSEUM, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MUSEUM_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -455,8 +455,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_MUSIC_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_MUSIC_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_MUSIC", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_MUSIC = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MUSIC_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_MUSIC, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_MUSIC_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -470,8 +470,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_NATURE_RESERVE_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_NATURE_RESERVE_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_NATURE_RESERVE", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_NATURE_RESERVE = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_NATURE_RESERVE_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_NATURE_RESERVE, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_NATURE_RESERVE_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -485,8 +485,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_NEWS_AGENT_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_NEWS_AGENT_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_NEWS_AGENT", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_NEWS_AGENT = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_NEWS_AGENT_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_NEWS_AGENT, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_NEWS_AGENT_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -504,8 +504,8 @@ namespace Dorridor.Ngx
                     // below. The two lookups never share a value.
                     if (SKPOI_CATEGORY_NIGHTCLUB_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_NIGHTCLUB_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_NIGHTCLUB", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_NIGHTCLUB = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_NIGHTCLUB_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_NIGHTCLUB, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_NIGHTCLUB_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -520,8 +520,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_NIGHT_CLUB_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_NIGHT_CLUB_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_NIGHT_CLUB", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_NIGHT_CLUB = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_NIGHT_CLUB_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_NIGHT_CLUB, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_NIGHT_CLUB_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -535,8 +535,8 @@ namespace Dorridor.Ngx
                 {
                     if (SKPOI_CATEGORY_NURSING_HOME_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_NURSING_HOME_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_NURSING_HOME", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_NURSING_HOME = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_NURSING_HOME_jfieldId);
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_NURSING_HOME, JniHandleOwnership.TransferLocalRef);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_NURSING_HOME_jfieldId);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
 
@@ -553,10 +553,10 @@ namespace Dorridor.Ngx
                     // error on the first read of this property, not when the class loads.
                     if (SKPOI_CATEGORY_OFFICE_jfieldId == IntPtr.Zero)
                         SKPOI_CATEGORY_OFFICE_jfieldId = JNIEnv.GetStaticFieldID(class_ref, "SKPOI_CATEGORY_OFFICE", "Lcom/dorridor/ngx/SKCategories$SKPOICategory;");
-                    IntPtr id_SKPOI_CATEGORY_OFFICE = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_OFFICE_jfieldId);
+                    IntPtr __ret = JNIEnv.GetStaticObjectField(class_ref, SKPOI_CATEGORY_OFFICE_jfieldId);
                     // The caller receives a wrapper that owns the reference. A null Java value
                     // comes back as null, so callers should check for it before use.
-                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(id_SKPOI_CATEGORY_OFFICE, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<SKCategories.SKPOICategory>(__ret, JniHandleOwnership.TransferLocalRef);
                 }
             }
         }
