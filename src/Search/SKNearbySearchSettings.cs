@@ -747,8 +747,7 @@ namespace Dorridor.Ngx.Search
                     id_values = JNIEnv.GetStaticMethodID(class_ref, "values", "()[Lcom/dorridor/ngx/search/SKNearbySearchSettings$SKSearchResultSortType;");
                 // values() returns a new Java array on each call, so the result can be changed
                 // freely without affecting later calls.
-                IntPtr result = JNIEnv.CallStaticObjectMethod(class_ref, id_values);
-                return (SKSearchResultSortType[])JNIEnv.GetArray(result, JniHandleOwnership.TransferLocalRef, typeof(SKSearchResultSortType));
+                return (SKSearchResultSortType[])JNIEnv.GetArray(JNIEnv.CallStaticObjectMethod(class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof(SKSearchResultSortType));
             }
         }
 
@@ -843,8 +842,7 @@ namespace Dorridor.Ngx.Search
                 if (id_values == IntPtr.Zero)
                     id_values = JNIEnv.GetStaticMethodID(class_ref, "values", "()[Lcom/dorridor/ngx/search/SKNearbySearchSettings$SKSearchType;");
                 // Each call builds and copies a new array of the constants.
-                IntPtr result = JNIEnv.CallStaticObjectMethod(class_ref, id_values);
-                return (SKSearchType[])JNIEnv.GetArray(result, JniHandleOwnership.TransferLocalRef, typeof(SKSearchType));
+                return (SKSearchType[])JNIEnv.GetArray(JNIEnv.CallStaticObjectMethod(class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof(SKSearchType));
             }
         }
     }
