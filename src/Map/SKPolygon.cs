@@ -128,8 +128,7 @@ namespace Dorridor.Ngx.Map {
 		static IntPtr id_getIdentifier;
 		static IntPtr id_setIdentifier_I;
 		/// <summary>
-		/// Getter only in this file. It follows the same exact-type and subclass dispatch rule as
-		/// every member below.
+		/// It follows the same exact-type and subclass dispatch rule as every member below.
 		/// </summary>
 		public virtual unsafe int Identifier {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.map']/class[@name='SKPolygon']/method[@name='getIdentifier' and count(parameter)=0]"

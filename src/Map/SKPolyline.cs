@@ -113,7 +113,7 @@ namespace Dorridor.Ngx.Map
 		static IntPtr id_getIdentifier;
 		static IntPtr id_setIdentifier_I;
 		/// <summary>
-		/// Only the getter calls into Java. Java can still call the managed getter and setter
+		/// Both accessors call into Java. Java can still call the managed getter and setter
 		/// through the registered handlers above, which route to this property.
 		/// </summary>
 		public virtual unsafe int Identifier {

@@ -93,8 +93,7 @@ namespace Dorridor.Ngx.Map
 		}
 
 		/// <summary>
-		/// Java callback into the managed Category setter. Category here has only a getter, so this
-		/// assignment needs a subclass that declares a setter.
+		/// Java callback into the managed Category setter.
 		/// </summary>
 		static void n_SetCategory_Lcom_dorridor_ngx_SKCategories_SKPOICategory_ (IntPtr jnienv, IntPtr native__this, IntPtr native_category)
 		{
@@ -161,8 +160,7 @@ namespace Dorridor.Ngx.Map
 		}
 
 		/// <summary>
-		/// Java callback for setLocation. Location has only a getter here, so this assignment needs
-		/// a subclass that declares a setter.
+		/// Java callback for setLocation.
 		/// </summary>
 		static void n_SetLocation_Lcom_dorridor_ngx_SKCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_location)
 		{
@@ -231,8 +229,6 @@ namespace Dorridor.Ngx.Map
 		{
 			global::Dorridor.Ngx.Map.SKMapPOI __this = global::Java.Lang.Object.GetObject<global::Dorridor.Ngx.Map.SKMapPOI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string name = JNIEnv.GetString (native_name, JniHandleOwnership.DoNotTransfer);
-			// Name has only a getter here, so this assignment needs a subclass that declares a
-			// setter.
 			__this.Name = name;
 		}
 
@@ -300,8 +296,6 @@ namespace Dorridor.Ngx.Map
 			// FromJniHandle wraps the Java list without copying its elements, so changes may show
 			// on both sides.
 			global::System.Collections.Generic.IList<global::Dorridor.Ngx.Search.SKSearchResultParent> p0 = JavaList<global::Dorridor.Ngx.Search.SKSearchResultParent>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
-			// ParentsList has only a getter here, so this assignment needs a subclass that
-			// declares a setter.
 			__this.ParentsList = p0;
 		}
 
