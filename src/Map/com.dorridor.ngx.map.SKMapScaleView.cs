@@ -251,8 +251,8 @@ namespace Dorridor.Ngx.Map
 		}
 
 		/// <summary>
-		/// The five labels are passed to Java in the order they arrive, and each Java string is
-		/// copied to a managed string first.
+		/// The five labels arrive from Java and go to the managed SetDistanceUnitLabels in the same
+		/// order, each Java string copied to a managed string first.
 		/// </summary>
 		static void n_SetDistanceUnitLabels_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4)
 		{

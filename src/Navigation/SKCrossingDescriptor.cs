@@ -205,7 +205,7 @@ namespace Dorridor.Ngx.Navigation
 		static IntPtr id_setDirectionUK_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorridor.ngx.navigation']/class[@name='SKCrossingDescriptor']/method[@name='isDirectionUK' and count(parameter)=0]"
 		public virtual unsafe bool DirectionUK {
-			// The Java name ends in "Z", the JNI code for boolean, and the value is read as a
+			// The JNI signature ends in "Z", the code for boolean, and the value is read as a
 			// plain bool.
 			[Register ("isDirectionUK", "()Z", "GetIsDirectionUKHandler")]
 			get {

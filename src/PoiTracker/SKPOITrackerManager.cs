@@ -21,7 +21,7 @@ namespace Dorridor.Ngx.PoiTracker {
 		}
 
 		/// <summary>
-		/// Internal, so instances only come from wrapping Java objects that already exist.
+		/// Used by the runtime to wrap a Java object that already exists.
 		/// </summary>
 		internal SKPOITrackerManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 

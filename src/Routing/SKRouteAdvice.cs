@@ -532,7 +532,7 @@ namespace Dorridor.Ngx.Routing {
 			// caller.
 			string adviceInstruction = JNIEnv.GetString (native_adviceInstruction, JniHandleOwnership.DoNotTransfer);
 			// The setter is a method rather than a property setter, so the callback forwards to
-			// SetAdviceInstruction. A managed override of that method is what Java reaches.
+			// SetAdviceInstruction.
 			__this.SetAdviceInstruction (adviceInstruction);
 		}
 
@@ -892,7 +892,7 @@ namespace Dorridor.Ngx.Routing {
 				}
 			}
 			/// <summary>
-			/// This hides the outer class's class reference, so the constants below are looked up
+			/// This hides the outer class's class reference, so the constants above are looked up
 			/// on the street-direction enum.
 			/// </summary>
 			internal static new IntPtr java_class_handle;
