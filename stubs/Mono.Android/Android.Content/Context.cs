@@ -29,8 +29,7 @@ namespace Android.App
 				string files = Path.Combine (Path.GetTempPath (), "dorridor-app-" + Environment.ProcessId);
 				IntPtr path = JNIEnv.NewString (files);
 				try {
-					IntPtr handle = JNIEnv.StartCreateInstance ("android/content/Context", "(Ljava/lang/String;)V", new JValue (path));
-					return context = Java.Lang.Object.GetObject<Android.Content.Context> (handle, JniHandleOwnership.TransferLocalRef);
+					return context = Java.Lang.Object.GetObject<Android.Content.Context> (JNIEnv.StartCreateInstance ("android/content/Context", "(Ljava/lang/String;)V", new JValue (path)), JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (path);
 				}

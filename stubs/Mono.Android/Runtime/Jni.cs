@@ -38,9 +38,8 @@ namespace Android.Runtime
 
 		internal static IntPtr Fn (int index)
 		{
-			if (fns == null) {
-				var e = Env;
-			}
+			if (fns == null)
+				_ = Env;
 			return fns [index];
 		}
 
