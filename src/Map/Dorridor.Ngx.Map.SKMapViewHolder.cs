@@ -85,13 +85,11 @@ namespace Dorridor.Ngx.Map {
     			// this class's own constructor.
     			if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
     				id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
-    			// StartCreateInstance only allocates the object; the Java constructor runs
-    			// inside FinishCreateInstance on the next call.
+    			// StartCreateInstance and FinishCreateInstance run this constructor once between them.
     			SetHandle (
-    					global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+    					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
     					JniHandleOwnership.TransferLocalRef);
-    			// Runs the Java constructor once and completes creation.
-    			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+    			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
     		} finally {
     		}
     	}
@@ -129,10 +127,10 @@ namespace Dorridor.Ngx.Map {
     			if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
     				id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
     			SetHandle (
-    					global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args),
+    					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args),
     					JniHandleOwnership.TransferLocalRef);
     			// Runs the two-argument Java constructor once and completes creation.
-    			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
+    			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
     		} finally {
     		}
     	}
