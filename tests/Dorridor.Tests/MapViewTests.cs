@@ -52,6 +52,8 @@ public class MapViewAndEventsTests
 		settings.SetZoomLimits (3, 12);
 		settings.MapStyle.StyleFileName = "night.json";
 		settings.MapStyle.StyleDetail = SKMapViewStyle.SKMapStyleDetail.High;
+		settings.MapStyle.ResourceFolderPath = "styles/";
+		settings.MapStyle.DisplayPixelDensity = SKMapViewStyle.SKDisplayDensity.Hd;
 		settings.MapInternationalizationSettings.FirstLabelOption = SKMapInternationalizationSettings.SKMapInternationalizationOption.MapInternationalizationOptionTranslit;
 		settings.MapInternationalizationSettings.ShowBothLabels = true;
 		holder.ScaleViewEnabled = true;
@@ -60,6 +62,8 @@ public class MapViewAndEventsTests
 		Assert.Equal (new [] { 3f, 12f }, again.GetZoomLimits ());
 		Assert.Equal ("night.json", again.MapStyle.StyleFileName);
 		Assert.Equal (SKMapViewStyle.SKMapStyleDetail.High.Value, again.MapStyle.StyleDetail.Value);
+		Assert.Equal ("styles/", again.MapStyle.ResourceFolderPath);
+		Assert.Equal (SKMapViewStyle.SKDisplayDensity.Hd.Value, again.MapStyle.DisplayPixelDensity.Value);
 		Assert.Equal (SKMapInternationalizationSettings.SKMapInternationalizationOption.MapInternationalizationOptionTranslit.Value, again.MapInternationalizationSettings.FirstLabelOption.Value);
 		Assert.True (again.MapInternationalizationSettings.ShowBothLabels);
 		Assert.True (holder.ScaleViewEnabled);

@@ -71,4 +71,18 @@ public class NavigationJobTests
 		Assert.DoesNotContain ("destination", events);
 		Assert.Equal (0, SKNavigationManager.Instance.CurrentSpeed);
 	}
+
+	[Fact]
+	public void CrossingDescriptorValuesReadBackFromJavaAsSet ()
+	{
+		using var crossing = new SKCrossingDescriptor (SKCrossingDescriptor.CrossingTypeSimple, 0, false, false, null, null);
+		crossing.CrossingType = SKCrossingDescriptor.CrossingTypeUturn;
+		crossing.RouteAngle = 135.5f;
+		crossing.DirectionUK = true;
+		crossing.TurnToRight = true;
+		Assert.Equal (SKCrossingDescriptor.CrossingTypeUturn, crossing.CrossingType);
+		Assert.Equal (135.5f, crossing.RouteAngle);
+		Assert.True (crossing.DirectionUK);
+		Assert.True (crossing.TurnToRight);
+	}
 }
